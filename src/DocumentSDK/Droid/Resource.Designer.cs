@@ -1,0 +1,11 @@
+#pragma warning disable 1591
+
+namespace DocumentSDK.Droid {
+	public partial class Resource {
+		public partial class Style {
+			
+			private Style() {}
+		}
+	}
+}
+#pragma warning restore 1591
