@@ -1,0 +1,16 @@
+using System;
+
+// The marshalling delegate types of the native callbacks (n_…) that the invokers register: P is a
+// pointer (the JNIEnv and the Java this), then one letter a parameter in JNI form, then the return type.
+// They belong to this assembly, as the generator makes them for each binding assembly.
+
+internal delegate void _JniMarshal_PPI_V (IntPtr p0, IntPtr p1, int p2);
+internal delegate IntPtr _JniMarshal_PPLLL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+internal delegate void _JniMarshal_PPLLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
+internal delegate IntPtr _JniMarshal_PPLLZL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, bool p4, IntPtr p5);
+internal delegate IntPtr _JniMarshal_PPLL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+internal delegate IntPtr _JniMarshal_PPLZL_L (IntPtr p0, IntPtr p1, IntPtr p2, bool p3, IntPtr p4);
+internal delegate IntPtr _JniMarshal_PPL_L (IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate void _JniMarshal_PPL_V (IntPtr p0, IntPtr p1, IntPtr p2);
+internal delegate void _JniMarshal_PPZ_V (IntPtr p0, IntPtr p1, bool p2);
+internal delegate IntPtr _JniMarshal_PP_L (IntPtr p0, IntPtr p1);

@@ -1,0 +1,40 @@
+// Stands in for Mono.Android (Android.Content, Android.App): the app's context.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Android.Content
+{
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	public abstract class Context : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Context", typeof (Context));
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public unsafe Java.IO.File FilesDir => GetObject<Java.IO.File> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getFilesDir.()Ljava/io/File;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+	}
+
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
+	internal sealed class ContextInvoker : Context
+	{
+		public ContextInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+	}
+}
+
+namespace Android.App
+{
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public class Application : Android.Content.Context
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/app/Application", typeof (Application));
+		public override JniPeerMembers JniPeerMembers => _members;
+
+		protected Application (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		/// <summary>The application's context: the one Application of this process.</summary>
+		public static unsafe Android.Content.Context Context =>
+			GetObject<Application> (_members.StaticMethods.InvokeObjectMethod ("getInstance.()Landroid/app/Application;", null).Handle, JniHandleOwnership.TransferLocalRef)!;
+	}
+}

@@ -1,0 +1,35 @@
+// Stand-in for android.graphics.BitmapFactory: decodes PNG and JPEG through javax.imageio.
+package android.graphics;
+
+import java.awt.image.BufferedImage;
+import java.io.ByteArrayInputStream;
+import java.io.File;
+import java.io.IOException;
+import java.io.InputStream;
+import javax.imageio.ImageIO;
+
+public class BitmapFactory {
+	public static Bitmap decodeFile(String pathName) {
+		try {
+			return of(ImageIO.read(new File(pathName)));
+		} catch (IOException e) {
+			return null;
+		}
+	}
+
+	public static Bitmap decodeByteArray(byte[] data, int offset, int length) {
+		return decodeStream(new ByteArrayInputStream(data, offset, length));
+	}
+
+	public static Bitmap decodeStream(InputStream stream) {
+		try {
+			return of(ImageIO.read(stream));
+		} catch (IOException e) {
+			return null;
+		}
+	}
+
+	private static Bitmap of(BufferedImage image) {
+		return image == null ? null : Bitmap.fromImage(image);
+	}
+}

@@ -1,0 +1,7 @@
+// Stand-in for the library's generated BuildConfig: its values are compile-time constants in the binding.
+package io.lorvovo.sdk.ocr.api;
+
+public final class BuildConfig {
+	public BuildConfig() {
+	}
+}
