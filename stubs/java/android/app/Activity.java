@@ -1,0 +1,39 @@
+// Stand-in for android.app.Activity: a screen with the result it will hand back and whether it is
+// finishing.
+package android.app;
+
+import android.content.Context;
+import android.content.Intent;
+import java.io.File;
+
+public class Activity extends Context {
+	public static final int RESULT_CANCELED = 0;
+	public static final int RESULT_OK = -1;
+
+	private int resultCode = RESULT_CANCELED;
+	private Intent resultData;
+	private boolean finishing;
+
+	public final void setResult(int resultCode, Intent data) {
+		this.resultCode = resultCode;
+		this.resultData = data;
+	}
+
+	public void finish() {
+		finishing = true;
+	}
+
+	public boolean isFinishing() {
+		return finishing;
+	}
+
+	@Override
+	public File getFilesDir() {
+		return Application.getInstance().getFilesDir();
+	}
+
+	@Override
+	public String toString() {
+		return getClass().getSimpleName() + "(finishing=" + finishing + ", resultCode=" + resultCode + ", resultData=" + resultData + ")";
+	}
+}
