@@ -113,9 +113,15 @@ namespace Java.Lang
 	{
 		internal Class (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		// Through FindClass: Class.forName called from JNI, with no Java caller, looks only in the boot class path.
 		public static Class ForName (string className)
-			=> GetObject<Class> (TypeMap.Class (className.Replace ('.', '/')), JniHandleOwnership.DoNotTransfer)!;
+		{
+			IntPtr name = JNIEnv.NewString (className);
+			try {
+				return GetObject<Class> (TypeMap.CallStaticObject ("java/lang/Class", "forName", "(Ljava/lang/String;)Ljava/lang/Class;", new JValue (name)), JniHandleOwnership.TransferLocalRef)!;
+			} finally {
+				JNIEnv.DeleteLocalRef (name);
+			}
+		}
 
 		public string Name => JNIEnv.GetString (TypeMap.CallObject (Handle, "java/lang/Class", "getName", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef)!;
 
