@@ -21,8 +21,10 @@ namespace Java.Lang
 			SetHandle (handle, transfer);
 		}
 
+		/// <summary>Makes a managed object with a Java peer: a proxy of the bound Java interfaces it implements.</summary>
 		public Object ()
 		{
+			SetHandle (ManagedPeers.CreatePeer (this), JniHandleOwnership.TransferLocalRef);
 		}
 
 		~Object ()
@@ -63,8 +65,10 @@ namespace Java.Lang
 			if (h == IntPtr.Zero)
 				return;
 			handle = IntPtr.Zero;
-			if (disposing)
+			if (disposing) {
 				TypeMap.RemovePeer (this, h);
+				ManagedPeers.Release (this);
+			}
 			Jni.DeleteGlobalRef (h);
 		}
 

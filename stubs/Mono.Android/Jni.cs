@@ -133,7 +133,12 @@ namespace Android.Runtime
 		internal static IntPtr GetObjectClass (IntPtr o) { var e = Env; return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (e, 31)) (e, o); }
 		internal static bool IsInstanceOf (IntPtr o, IntPtr cls) { var e = Env; return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn (e, 32)) (e, o, cls) != 0; }
 
-		internal static void Throw (IntPtr throwable) { var e = Env; ((delegate* unmanaged<IntPtr, IntPtr, int>) Fn (e, 13)) (e, throwable); }
+		internal static void ThrowNew (IntPtr cls, string message)
+		{
+			var e = Env;
+			fixed (byte* m = Utf8z (message))
+				((delegate* unmanaged<IntPtr, IntPtr, byte*, int>) Fn (e, 14)) (e, cls, m);
+		}
 
 		internal static int RegisterNatives (IntPtr cls, IntPtr methods, int count)
 		{

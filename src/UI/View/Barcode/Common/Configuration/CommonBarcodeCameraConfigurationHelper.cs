@@ -56,7 +56,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Common.Configuration
         }
 
         [Register(".ctor", "()V", "")]
-        public CommonBarcodeCameraConfigurationHelper()
+        public unsafe CommonBarcodeCameraConfigurationHelper()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle here means a Java instance is already attached to this wrapper, so
@@ -104,7 +104,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Common.Configuration
             }
         }
 
-        public bool IsPlaySuccessBeep
+        public unsafe bool IsPlaySuccessBeep
         {
             [Register("isPlaySuccessBeep", "()Z", "")]
             get { return _members.InstanceMethods.InvokeNonvirtualBooleanMethod("isPlaySuccessBeep.()Z", this, null); }
