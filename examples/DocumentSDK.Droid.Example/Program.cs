@@ -1,5 +1,7 @@
 // A console app that uses the library the way an Android app would, over the stand-in runtime.
 using System;
+using System.Linq;
+using Android.Runtime;
 using IO.Lorvovo.Sdk.UI.View.Camera.Configuration;
 
 // Job 1: the document scanner's configuration keys come from the Java enum.
@@ -11,3 +13,16 @@ try {
 } catch (Java.Lang.IllegalArgumentException e) {
 	Console.WriteLine ($"ValueOf(\"NO_SUCH_KEY\") -> {e.GetType ().FullName}: {e.Message}");
 }
+
+// Job 4: a blur score of a sharp checkerboard and of a flat grey frame, both given as NV21.
+var blur = Java.Lang.Class.ForName ("io.lorvovo.sdk.process.LaplacianBlurEstimator").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Process.IBlurEstimator> ()!;
+var checker = new byte [16 * 16 * 3 / 2];
+for (int i = 0; i < 16 * 16; i++)
+	checker [i] = (byte) (((i % 16) + (i / 16)) % 2 == 0 ? 0 : 255);
+Console.WriteLine ($"blur score: checkerboard {blur.Estimate (checker, 16, 16, 0)}, flat {blur.Estimate (new byte [16 * 16 * 3 / 2], 16, 16, 0)}");
+
+// Job 5: the text orientation of a bitmap of dark lines, and of the same lines turned a quarter.
+var scanner = Java.Lang.Class.ForName ("io.lorvovo.sdk.textorientation.InkProfileTextOrientationScanner").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Textorientation.ITextOrientationScanner> ()!;
+int[] Lines (bool turned) => Enumerable.Range (0, 24 * 24).Select (i => ((turned ? i % 24 : i / 24) / 3) % 2 == 1 ? unchecked ((int) 0xFF101010) : -1).ToArray ();
+foreach (var turned in new [] { false, true })
+	Console.WriteLine ($"lines{(turned ? " turned" : "")}: {scanner.RecognizeBitmap (Android.Graphics.Bitmap.CreateBitmap (Lines (turned), 24, 24, Android.Graphics.Bitmap.Config.Argb8888), 0.5f).Name ()}");

@@ -5,6 +5,10 @@ using System;
 // They belong to this assembly, as the generator makes them for each binding assembly.
 
 internal delegate void _JniMarshal_PPI_V (IntPtr p0, IntPtr p1, int p2);
+internal delegate IntPtr _JniMarshal_PPLF_L (IntPtr p0, IntPtr p1, IntPtr p2, float p3);
+internal delegate IntPtr _JniMarshal_PPLIIF_L (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, float p5);
+internal delegate float _JniMarshal_PPLIII_F (IntPtr p0, IntPtr p1, IntPtr p2, int p3, int p4, int p5);
+internal delegate float _JniMarshal_PPLI_F (IntPtr p0, IntPtr p1, IntPtr p2, int p3);
 internal delegate IntPtr _JniMarshal_PPLLL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
 internal delegate void _JniMarshal_PPLLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
 internal delegate IntPtr _JniMarshal_PPLLZL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, bool p4, IntPtr p5);
