@@ -21,8 +21,10 @@ namespace Java.Lang
 			SetHandle (handle, transfer);
 		}
 
+		/// <summary>Makes a managed object with a Java peer: a proxy of the bound Java interfaces it implements.</summary>
 		public Object ()
 		{
+			SetHandle (ManagedPeers.CreatePeer (this), JniHandleOwnership.TransferLocalRef);
 		}
 
 		~Object ()
@@ -63,8 +65,10 @@ namespace Java.Lang
 			if (h == IntPtr.Zero)
 				return;
 			handle = IntPtr.Zero;
-			if (disposing)
+			if (disposing) {
 				TypeMap.RemovePeer (this, h);
+				ManagedPeers.Release (this);
+			}
 			Jni.DeleteGlobalRef (h);
 		}
 
@@ -115,10 +119,14 @@ namespace Java.Lang
 
 		public static Class ForName (string className)
 		{
+			// With no Java caller on the stack, forName(String) would ask the bootstrap loader, which
+			// cannot see the stand-in jar: name the system class loader instead.
 			IntPtr name = JNIEnv.NewString (className);
+			IntPtr loader = TypeMap.CallStaticObject ("java/lang/ClassLoader", "getSystemClassLoader", "()Ljava/lang/ClassLoader;");
 			try {
-				return GetObject<Class> (TypeMap.CallStaticObject ("java/lang/Class", "forName", "(Ljava/lang/String;)Ljava/lang/Class;", new JValue (name)), JniHandleOwnership.TransferLocalRef)!;
+				return GetObject<Class> (TypeMap.CallStaticObject ("java/lang/Class", "forName", "(Ljava/lang/String;ZLjava/lang/ClassLoader;)Ljava/lang/Class;", new JValue (name), new JValue (true), new JValue (loader)), JniHandleOwnership.TransferLocalRef)!;
 			} finally {
+				JNIEnv.DeleteLocalRef (loader);
 				JNIEnv.DeleteLocalRef (name);
 			}
 		}
