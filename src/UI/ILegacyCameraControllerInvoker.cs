@@ -1,0 +1,193 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+#pragma warning disable 1591
+
+namespace IO.Lorvovo.Sdk.UI {
+	/// <summary>
+	/// Wraps a Java legacy camera controller: camera close and lifecycle on top of the base controller.
+	/// </summary>
+	[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/ILegacyCameraController", DoNotGenerateAcw=true)]
+	internal class ILegacyCameraControllerInvoker : global::Java.Lang.Object, ILegacyCameraController {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("io/lorvovo/sdk/ui/ILegacyCameraController", typeof (ILegacyCameraControllerInvoker));
+
+		static IntPtr java_class_ref {
+			get {
+			return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static new ILegacyCameraController GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<ILegacyCameraController> (handle, transfer)!;
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "io.lorvovo.sdk.ui.ILegacyCameraController"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public ILegacyCameraControllerInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate? cb_closeCamera;
+		static Delegate GetCloseCameraHandler ()
+		{
+			if (cb_closeCamera == null)
+				cb_closeCamera = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_CloseCamera);
+			return cb_closeCamera;
+		}
+
+		static void n_CloseCamera (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.UI.ILegacyCameraController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.CloseCamera ();
+		}
+
+		IntPtr id_closeCamera;
+		public unsafe void CloseCamera ()
+		{
+			if (id_closeCamera == IntPtr.Zero)
+				id_closeCamera = JNIEnv.GetMethodID (class_ref, "closeCamera", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_closeCamera);
+		}
+
+		static Delegate? cb_onPause;
+		static Delegate GetOnPauseHandler ()
+		{
+			if (cb_onPause == null)
+				cb_onPause = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnPause);
+			return cb_onPause;
+		}
+
+		static void n_OnPause (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.UI.ILegacyCameraController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnPause ();
+		}
+
+		IntPtr id_onPause;
+		public unsafe void OnPause ()
+		{
+			if (id_onPause == IntPtr.Zero)
+				id_onPause = JNIEnv.GetMethodID (class_ref, "onPause", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_onPause);
+		}
+
+		static Delegate? cb_onResume;
+		static Delegate GetOnResumeHandler ()
+		{
+			if (cb_onResume == null)
+				cb_onResume = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_OnResume);
+			return cb_onResume;
+		}
+
+		static void n_OnResume (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.UI.ILegacyCameraController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			__this.OnResume ();
+		}
+
+		IntPtr id_onResume;
+		public unsafe void OnResume ()
+		{
+			if (id_onResume == IntPtr.Zero)
+				id_onResume = JNIEnv.GetMethodID (class_ref, "onResume", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_onResume);
+		}
+
+		// Inherited members: their native callbacks are registered through the invoker of the
+		// interface that declares them, so only the calls into Java are here.
+
+		IntPtr id_continuousFocus;
+		public unsafe void ContinuousFocus ()
+		{
+			if (id_continuousFocus == IntPtr.Zero)
+				id_continuousFocus = JNIEnv.GetMethodID (class_ref, "continuousFocus", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_continuousFocus);
+		}
+
+		IntPtr id_restartPreview;
+		public unsafe void RestartPreview ()
+		{
+			if (id_restartPreview == IntPtr.Zero)
+				id_restartPreview = JNIEnv.GetMethodID (class_ref, "restartPreview", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_restartPreview);
+		}
+
+		IntPtr id_startPreview;
+		public unsafe void StartPreview ()
+		{
+			if (id_startPreview == IntPtr.Zero)
+				id_startPreview = JNIEnv.GetMethodID (class_ref, "startPreview", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_startPreview);
+		}
+
+		IntPtr id_stopPreview;
+		public unsafe void StopPreview ()
+		{
+			if (id_stopPreview == IntPtr.Zero)
+				id_stopPreview = JNIEnv.GetMethodID (class_ref, "stopPreview", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_stopPreview);
+		}
+
+		IntPtr id_takePicture_Z;
+		public unsafe void TakePicture (bool acquireFocus)
+		{
+			if (id_takePicture_Z == IntPtr.Zero)
+				id_takePicture_Z = JNIEnv.GetMethodID (class_ref, "takePicture", "(Z)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (acquireFocus);
+			JNIEnv.CallVoidMethod (Handle, id_takePicture_Z, __args);
+		}
+
+		IntPtr id_useFlash_Z;
+		public unsafe void UseFlash (bool flash)
+		{
+			if (id_useFlash_Z == IntPtr.Zero)
+				id_useFlash_Z = JNIEnv.GetMethodID (class_ref, "useFlash", "(Z)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (flash);
+			JNIEnv.CallVoidMethod (Handle, id_useFlash_Z, __args);
+		}
+	}
+}
+
+#pragma warning restore 1591
