@@ -115,10 +115,14 @@ namespace Java.Lang
 
 		public static Class ForName (string className)
 		{
+			// With no Java caller on the stack, forName(String) would ask the bootstrap loader, which
+			// cannot see the stand-in jar: name the system class loader instead.
 			IntPtr name = JNIEnv.NewString (className);
+			IntPtr loader = TypeMap.CallStaticObject ("java/lang/ClassLoader", "getSystemClassLoader", "()Ljava/lang/ClassLoader;");
 			try {
-				return GetObject<Class> (TypeMap.CallStaticObject ("java/lang/Class", "forName", "(Ljava/lang/String;)Ljava/lang/Class;", new JValue (name)), JniHandleOwnership.TransferLocalRef)!;
+				return GetObject<Class> (TypeMap.CallStaticObject ("java/lang/Class", "forName", "(Ljava/lang/String;ZLjava/lang/ClassLoader;)Ljava/lang/Class;", new JValue (name), new JValue (true), new JValue (loader)), JniHandleOwnership.TransferLocalRef)!;
 			} finally {
+				JNIEnv.DeleteLocalRef (loader);
 				JNIEnv.DeleteLocalRef (name);
 			}
 		}
