@@ -11,3 +11,15 @@ try {
 } catch (Java.Lang.IllegalArgumentException e) {
 	Console.WriteLine ($"ValueOf(\"NO_SUCH_KEY\") -> {e.GetType ().FullName}: {e.Message}");
 }
+
+// Job 14: a camera view (no device here) driven through its controller and configuration interfaces.
+var cameraView = Java.Lang.Class.ForName ("io.lorvovo.sdk.ui.StubCameraView").NewInstance ();
+var snapping = Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.IAutoSnappingViewController> (cameraView)!;
+snapping.StartPreview ();
+snapping.AutoSnappingEnabled = true;
+snapping.TakePicture (true);
+var cameraConfig = Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.ICameraViewConfiguration> (cameraView)!;
+cameraConfig.SetOpticalZoomRange (new IO.Lorvovo.Sdk.Camera.ZoomRange (1f, 3f));
+cameraConfig.SetOpticalZoomLevel (5f);
+Console.WriteLine ($"Camera view: {cameraView}");
+Console.WriteLine ($"Its frame handler: {Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.IFrameHandlerWrapper> (cameraView)!.FrameHandler}");

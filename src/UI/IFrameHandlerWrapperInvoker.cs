@@ -82,11 +82,11 @@ namespace IO.Lorvovo.Sdk.UI {
 		}
 
 		IntPtr id_getFrameHandler;
-		public unsafe global::IO.Lorvovo.Sdk.Camera.FrameHandler? FrameHandler {
+		public unsafe global::IO.Lorvovo.Sdk.Camera.FrameHandler FrameHandler {
 			get {
 				if (id_getFrameHandler == IntPtr.Zero)
 					id_getFrameHandler = JNIEnv.GetMethodID (class_ref, "getFrameHandler", "()Lio/lorvovo/sdk/camera/FrameHandler;");
-				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Camera.FrameHandler> (JNIEnv.CallObjectMethod (Handle, id_getFrameHandler), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Camera.FrameHandler> (JNIEnv.CallObjectMethod (Handle, id_getFrameHandler), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 	}
