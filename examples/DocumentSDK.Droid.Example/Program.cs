@@ -36,6 +36,18 @@ Console.WriteLine ($"IsPlaySuccessBeep = {barcodeConfig.IsPlaySuccessBeep}");
 var present = barcodeConfig.CheckIfValuePresented (IO.Lorvovo.Sdk.UI.View.Barcode.Common.Configuration.CommonBarcodeScannerConfigurationParams.SuccessBeepEnabled, new PrintingBlock ());
 Console.WriteLine ($"successBeepEnabled present: {present}");
 
+// Job 14: a camera view (no device here) driven through its controller and configuration interfaces.
+var cameraView = Java.Lang.Class.ForName ("io.lorvovo.sdk.ui.StubCameraView").NewInstance ();
+var snapping = Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.IAutoSnappingViewController> (cameraView)!;
+snapping.StartPreview ();
+snapping.AutoSnappingEnabled = true;
+snapping.TakePicture (true);
+var cameraConfig = Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.ICameraViewConfiguration> (cameraView)!;
+cameraConfig.SetOpticalZoomRange (new IO.Lorvovo.Sdk.Camera.ZoomRange (1f, 3f));
+cameraConfig.SetOpticalZoomLevel (5f);
+Console.WriteLine ($"Camera view: {cameraView}");
+Console.WriteLine ($"Its frame handler: {Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.IFrameHandlerWrapper> (cameraView)!.FrameHandler}");
+
 // Job 16: the batch barcode screen's intent and the result read back from it (no camera, so no barcodes).
 #pragma warning disable CS0618
 var batchIntent = IO.Lorvovo.Sdk.UI.View.Barcode.Batch.BatchBarcodeScannerActivity.NewIntent (Android.App.Application.Context,
