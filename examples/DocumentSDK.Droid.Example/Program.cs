@@ -48,6 +48,16 @@ cameraConfig.SetOpticalZoomLevel (5f);
 Console.WriteLine ($"Camera view: {cameraView}");
 Console.WriteLine ($"Its frame handler: {Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.IFrameHandlerWrapper> (cameraView)!.FrameHandler}");
 
+// Job 15: a scan-and-count view (no camera, so each scan adds one and finds no barcode) and an overlay's styling.
+var countView = Java.Lang.Class.ForName ("io.lorvovo.sdk.barcode.ui.StubBarcodeScanCountView").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScanCountViewController> ()!;
+countView.ScanAndCount ();
+countView.ScanAndCount ();
+Console.WriteLine ($"Count view: {countView}");
+var overlay = Java.Lang.Class.ForName ("io.lorvovo.sdk.barcode.ui.StubBarcodeScannerSelectionOverlay").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScannerSelectionOverlayController> ()!;
+overlay.SetTextFormat (IO.Lorvovo.Sdk.Barcode.UI.BarcodeOverlayTextFormat.Code);
+overlay.SetPolygonStrokeWidth (4);
+Console.WriteLine ($"Selection overlay: {overlay}");
+
 // Job 16: the batch barcode screen's intent and the result read back from it (no camera, so no barcodes).
 #pragma warning disable CS0618
 var batchIntent = IO.Lorvovo.Sdk.UI.View.Barcode.Batch.BatchBarcodeScannerActivity.NewIntent (Android.App.Application.Context,
