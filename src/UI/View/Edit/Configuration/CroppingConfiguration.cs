@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Content;
-using Android.Media;
 using Android.Runtime;
-using Android.Views;
-using AndroidX.Activity.Result;
-using AndroidX.Activity.Result.Contract;
-using AndroidX.Annotation;
 using Java.Interop;
 using Java.IO;
 using IJavaObject = Java.Lang.IObject;

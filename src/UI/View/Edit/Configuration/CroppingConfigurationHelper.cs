@@ -1,10 +1,5 @@
 using Android.Content;
-using Android.Media;
 using Android.Runtime;
-using Android.Views;
-using AndroidX.Activity.Result;
-using AndroidX.Activity.Result.Contract;
-using AndroidX.Annotation;
 using Java.Interop;
 using Java.IO;
 using System;

@@ -1,7 +1,7 @@
 // Stand-in for the library's Page: one snapped page, known by its id; its files live in the page storage.
 package io.lorvovo.sdk.persistence;
 
-public class Page {
+public class Page implements java.io.Serializable {
 	private final String pageId;
 
 	public Page(String pageId) {
