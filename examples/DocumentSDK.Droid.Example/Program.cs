@@ -11,3 +11,14 @@ try {
 } catch (Java.Lang.IllegalArgumentException e) {
 	Console.WriteLine ($"ValueOf(\"NO_SUCH_KEY\") -> {e.GetType ().FullName}: {e.Message}");
 }
+
+// Job 9: snapped pages become document drafts, one per page when the app's preference says so.
+var prefs = Android.App.Application.Context.GetSharedPreferences ("example", Android.Content.FileCreationMode.Private);
+var multiple = new IO.Lorvovo.Sdk.Docprocessing.Draft.MultipleDocumentsDraftExtractor (prefs);
+var composite = new IO.Lorvovo.Sdk.Docprocessing.Draft.CompositeDraftExtractor (new IO.Lorvovo.Sdk.Docprocessing.Draft.CombinedDocumentDraftExtractor (), multiple);
+var snapped = new IO.Lorvovo.Sdk.Entity.SnappingDraft (new [] { new IO.Lorvovo.Sdk.Persistence.Page ("page-1"), new IO.Lorvovo.Sdk.Persistence.Page ("page-2") });
+foreach (var on in new [] { false, true }) {
+	prefs.Edit ().PutBoolean (multiple.A, on).Commit ();
+	foreach (var d in composite.Extract (snapped))
+		Console.WriteLine ($"{multiple.A}={on}: draft {d.Document.Id} with pages {string.Join (", ", System.Linq.Enumerable.Select (d.Pages, p => p.PageId))}");
+}

@@ -1,4 +1,5 @@
-// Stands in for Mono.Android (Android.Content, Android.App): the app's context.
+// Stands in for Mono.Android (Android.Content, Android.App): the app's context, its files directory
+// and its shared preferences.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -14,6 +15,19 @@ namespace Android.Content
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public unsafe Java.IO.File FilesDir => GetObject<Java.IO.File> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getFilesDir.()Ljava/io/File;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+
+		public unsafe ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode)
+		{
+			IntPtr native_name = JNIEnv.NewString (name);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (native_name);
+				__args [1] = new JniArgumentValue ((int) mode);
+				return GetObject<ISharedPreferences> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getSharedPreferences.(Ljava/lang/String;I)Landroid/content/SharedPreferences;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+			}
+		}
 	}
 
 	[Register ("android/content/Context", DoNotGenerateAcw = true)]
