@@ -116,10 +116,14 @@ namespace Java.Lang
 		public static Class ForName (string className)
 		{
 			IntPtr name = JNIEnv.NewString (className);
+			// Called from JNI there is no Java caller, so forName(String) would search only the boot
+			// class path; the stand-in classes are found through the system class loader.
+			IntPtr loader = TypeMap.CallStaticObject ("java/lang/ClassLoader", "getSystemClassLoader", "()Ljava/lang/ClassLoader;");
 			try {
-				return GetObject<Class> (TypeMap.CallStaticObject ("java/lang/Class", "forName", "(Ljava/lang/String;)Ljava/lang/Class;", new JValue (name)), JniHandleOwnership.TransferLocalRef)!;
+				return GetObject<Class> (TypeMap.CallStaticObject ("java/lang/Class", "forName", "(Ljava/lang/String;ZLjava/lang/ClassLoader;)Ljava/lang/Class;", new JValue (name), new JValue (true), new JValue (loader)), JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (name);
+				JNIEnv.DeleteLocalRef (loader);
 			}
 		}
 

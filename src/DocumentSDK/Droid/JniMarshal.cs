@@ -5,12 +5,15 @@ using System;
 // They belong to this assembly, as the generator makes them for each binding assembly.
 
 internal delegate void _JniMarshal_PPI_V (IntPtr p0, IntPtr p1, int p2);
+internal delegate void _JniMarshal_PPLLIL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, int p4, IntPtr p5);
 internal delegate IntPtr _JniMarshal_PPLLL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
 internal delegate void _JniMarshal_PPLLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
 internal delegate IntPtr _JniMarshal_PPLLZL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, bool p4, IntPtr p5);
 internal delegate IntPtr _JniMarshal_PPLL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+internal delegate void _JniMarshal_PPLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
 internal delegate IntPtr _JniMarshal_PPLZL_L (IntPtr p0, IntPtr p1, IntPtr p2, bool p3, IntPtr p4);
 internal delegate IntPtr _JniMarshal_PPL_L (IntPtr p0, IntPtr p1, IntPtr p2);
 internal delegate void _JniMarshal_PPL_V (IntPtr p0, IntPtr p1, IntPtr p2);
 internal delegate void _JniMarshal_PPZ_V (IntPtr p0, IntPtr p1, bool p2);
 internal delegate IntPtr _JniMarshal_PP_L (IntPtr p0, IntPtr p1);
+internal delegate bool _JniMarshal_PP_Z (IntPtr p0, IntPtr p1);

@@ -9,6 +9,10 @@ import java.io.InputStream;
 import javax.imageio.ImageIO;
 
 public class BitmapFactory {
+	/** The decoding options that image readers take; images are decoded at full size. */
+	public static class Options {
+	}
+
 	public static Bitmap decodeFile(String pathName) {
 		try {
 			return of(ImageIO.read(new File(pathName)));
