@@ -1,5 +1,6 @@
 // A console app that uses the library the way an Android app would, over the stand-in runtime.
 using System;
+using Android.Runtime;
 using IO.Lorvovo.Sdk.UI.View.Camera.Configuration;
 
 // Job 1: the document scanner's configuration keys come from the Java enum.
@@ -22,3 +23,20 @@ foreach (var on in new [] { false, true }) {
 	foreach (var d in composite.Extract (snapped))
 		Console.WriteLine ($"{multiple.A}={on}: draft {d.Document.Id} with pages {string.Join (", ", System.Linq.Enumerable.Select (d.Pages, p => p.PageId))}");
 }
+
+// Job 8: the pages of the combined draft are composed into a PDF in the document's folder of the store.
+var appContext = Android.App.Application.Context;
+var store = new IO.Lorvovo.Sdk.Persistence.DocumentStoreStrategy (appContext);
+var pageFiles = new IO.Lorvovo.Sdk.Persistence.PageFileStorage (appContext);
+var composerCache = Java.Lang.Class.ForName ("io.lorvovo.sdk.docprocessing.compose.MemoryComposerCache").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Docprocessing.Compose.IComposerCache> ();
+var fileIO = Java.Lang.Class.ForName ("io.lorvovo.sdk.persistence.fileio.PlainFileIOProcessor").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Persistence.Fileio.IFileIOProcessor> ();
+prefs.Edit ().PutBoolean (multiple.A, false).Commit ();
+var combinedDraft = composite.Extract (snapped) [0];
+foreach (var page in combinedDraft.Pages) {
+	using var image = System.IO.File.Create (pageFiles.GetImageFile (page.PageId, IO.Lorvovo.Sdk.Persistence.IPageStorage.ImageType.DocumentImage).AbsolutePath);
+	Android.Graphics.Bitmap.CreateBitmap (new int [64 * 48], 64, 48, Android.Graphics.Bitmap.Config.Argb8888).Compress (Android.Graphics.Bitmap.CompressFormat.Jpeg, 90, image);
+}
+new IO.Lorvovo.Sdk.Docprocessing.Compose.SimpleComposer (store, pageFiles, composerCache, fileIO).ComposeDocument (combinedDraft.Document, new IO.Lorvovo.Sdk.Docprocessing.Compose.PdfRendererInput (combinedDraft.Pages), new IO.Lorvovo.Sdk.Docprocessing.Compose.DummyConfig ());
+foreach (var f in System.IO.Directory.GetFiles (store.GetDocumentDir (combinedDraft.Document.Id).AbsolutePath))
+	Console.WriteLine ($"composed {f}: {new System.IO.FileInfo (f).Length} bytes");
+Console.WriteLine ($"composer cache: {composerCache}");

@@ -6,17 +6,6 @@ namespace IO.Lorvovo.Sdk.Docprocessing.Compose
 {
 
 	/// <summary>
-	/// Java objects implementing Composer that have no managed class are wrapped by the invoker
-	/// named here.
-	/// </summary>
-	[global::Android.Runtime.Register ("io/lorvovo/sdk/docprocessing/compose/Composer", "", "IO.Lorvovo.Sdk.Docprocessing.Compose.IComposerInvoker")]
-	public interface IComposer : IJavaObject {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.docprocessing.compose']/interface[@name='Composer']/method[@name='composeDocument' and count(parameter)=3 and parameter[1][@type='io.lorvovo.sdk.entity.Document'] and parameter[2][@type='io.lorvovo.sdk.docprocessing.compose.PdfRendererInput'] and parameter[3][@type='io.lorvovo.sdk.docprocessing.compose.ComposerConfig']]"
-		[Register ("composeDocument", "(Lio/lorvovo/sdk/entity/Document;Lio/lorvovo/sdk/docprocessing/compose/PdfRendererInput;Lio/lorvovo/sdk/docprocessing/compose/ComposerConfig;)V", "GetComposeDocument_Lio_lorvovo_sdk_entity_Document_Lio_lorvovo_sdk_docprocessing_compose_PdfRendererInput_Lio_lorvovo_sdk_docprocessing_compose_ComposerConfig_Handler:IO.Lorvovo.Sdk.Docprocessing.Compose.IComposerInvoker, DocumentSDK.Droid")]
-		void ComposeDocument (global::IO.Lorvovo.Sdk.Entity.Document document, global::IO.Lorvovo.Sdk.Docprocessing.Compose.PdfRendererInput input, global::IO.Lorvovo.Sdk.Docprocessing.Compose.IComposerConfig config);
-	}
-	/// <summary>
 	/// Wraps any Java Composer; method IDs are resolved against the object's concrete class.
 	/// </summary>
 	[global::Android.Runtime.Register ("io/lorvovo/sdk/docprocessing/compose/Composer", DoNotGenerateAcw=true)]

@@ -1,4 +1,3 @@
-using Android.Graphics;
 using Android.Runtime;
 using Java.Interop;
 using System;
