@@ -9,6 +9,7 @@ internal delegate IntPtr _JniMarshal_PPLLL_L (IntPtr p0, IntPtr p1, IntPtr p2, I
 internal delegate void _JniMarshal_PPLLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4);
 internal delegate IntPtr _JniMarshal_PPLLZL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, bool p4, IntPtr p5);
 internal delegate IntPtr _JniMarshal_PPLL_L (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3);
+internal delegate IntPtr _JniMarshal_PPLZLL_L (IntPtr p0, IntPtr p1, IntPtr p2, bool p3, IntPtr p4, IntPtr p5);
 internal delegate IntPtr _JniMarshal_PPLZL_L (IntPtr p0, IntPtr p1, IntPtr p2, bool p3, IntPtr p4);
 internal delegate IntPtr _JniMarshal_PPL_L (IntPtr p0, IntPtr p1, IntPtr p2);
 internal delegate void _JniMarshal_PPL_V (IntPtr p0, IntPtr p1, IntPtr p2);
