@@ -1,7 +1,8 @@
 // Stand-in for the library's StubTextRecognition. There is no OCR engine: a recognizer gives one page
 // per input image or page, with no text, and the languages asked for; the PDF variants write a small
 // PDF, one page per input, into the folder documents/<document id> of the application's files dir.
-// Given a SapManager, every recognition first asks it for a licence.
+// Made with a SapManager (never null), every recognition first asks it for a licence; made without
+// one, it has no licence manager to ask.
 package io.lorvovo.sdk.ocr.intelligence;
 
 import android.app.Application;
@@ -26,6 +27,7 @@ import java.util.ArrayList;
 import java.util.Collections;
 import java.util.LinkedHashSet;
 import java.util.List;
+import java.util.Objects;
 import java.util.Set;
 import javax.imageio.ImageIO;
 
@@ -33,11 +35,11 @@ public final class StubTextRecognition implements TextRecognition {
 	private final SapManager sapManager;
 
 	public StubTextRecognition() {
-		this(null);
+		sapManager = null;
 	}
 
 	public StubTextRecognition(SapManager sapManager) {
-		this.sapManager = sapManager;
+		this.sapManager = Objects.requireNonNull(sapManager, "sapManager");
 	}
 
 	@Override
