@@ -96,3 +96,15 @@ using (var ocrImage = System.IO.File.Create (ocrImagePath))
 	Android.Graphics.Bitmap.CreateBitmap (new int [64 * 48], 64, 48, Android.Graphics.Bitmap.Config.Argb8888).Compress (Android.Graphics.Bitmap.CompressFormat.Png, 100, ocrImage);
 var ocrUri = Android.Net.Uri.FromFile (new Java.IO.File (ocrImagePath));
 Console.WriteLine (ocr.RecognizeTextWithPdfFromUris (new[] { ocrUri, ocrUri }, false, IO.Lorvovo.Sdk.Process.PDFPageSize.A4, new[] { IO.Lorvovo.Sdk.Entity.Language.Eng }));
+
+// Job 14: a camera view (no device here) driven through its controller and configuration interfaces.
+var cameraView = Java.Lang.Class.ForName ("io.lorvovo.sdk.ui.StubCameraView").NewInstance ();
+var snapping = Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.IAutoSnappingViewController> (cameraView)!;
+snapping.StartPreview ();
+snapping.AutoSnappingEnabled = true;
+snapping.TakePicture (true);
+var cameraConfig = Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.ICameraViewConfiguration> (cameraView)!;
+cameraConfig.SetOpticalZoomRange (new IO.Lorvovo.Sdk.Camera.ZoomRange (1f, 3f));
+cameraConfig.SetOpticalZoomLevel (5f);
+Console.WriteLine ($"Camera view: {cameraView}");
+Console.WriteLine ($"Its frame handler: {Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.IFrameHandlerWrapper> (cameraView)!.FrameHandler}");
