@@ -36,6 +36,67 @@ Console.WriteLine ($"IsPlaySuccessBeep = {barcodeConfig.IsPlaySuccessBeep}");
 var present = barcodeConfig.CheckIfValuePresented (IO.Lorvovo.Sdk.UI.View.Barcode.Common.Configuration.CommonBarcodeScannerConfigurationParams.SuccessBeepEnabled, new PrintingBlock ());
 Console.WriteLine ($"successBeepEnabled present: {present}");
 
+// Job 10: the cropping screen's configuration, set in code and from JSON, as the map the screen reads.
+var cropping = new IO.Lorvovo.Sdk.UI.View.Edit.Configuration.CroppingConfiguration (new IO.Lorvovo.Sdk.Persistence.Page ("example-page"));
+cropping.SetDoneButtonTitle ("Done");
+cropping.SetOrientationLockMode (IO.Lorvovo.Sdk.UI.View.Base.Configuration.OrientationMode.Portrait);
+cropping.ModifyFromJsonConfiguration (new IO.Lorvovo.Sdk.UI.View.Edit.Configuration.Json.CroppingJsonConfiguration (
+	new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonColor ("#00FF00"), "Drag the corners", null, new Java.Lang.Double (3)));
+foreach (var entry in cropping.EditPolygonConfiguration)
+	Console.WriteLine ($"cropping {entry.Key} = {entry.Value}");
+
+// Job 12: each JSON text filter as the library's own.
+foreach (var strategy in IO.Lorvovo.Sdk.UI.View.Generictext.Configuration.Json.JsonTextFilterStrategy.Values ())
+	Console.WriteLine ($"text filter {strategy.Name ()} -> {IO.Lorvovo.Sdk.UI.View.Generictext.Configuration.Json.GenericTextJsonExtensionsKt.ToSdk (strategy).Name ()}");
+
+// Job 13: a dialog style and a copy of it with another title colour.
+var dialogStyle = new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonDialogStyle (null, new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonColor ("#FFFFFF"),
+	new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonBlurEffect (4), new Java.Lang.Double (8), new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonColor ("#202020"),
+	new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonFont ("serif"), null, null, null, null);
+var redTitle = dialogStyle.Copy (dialogStyle.Component1 (), dialogStyle.Component2 (), dialogStyle.Component3 (), dialogStyle.Component4 (),
+	new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonColor ("#FF0000"), dialogStyle.Component6 (), null, null, null, null)!;
+Console.WriteLine (dialogStyle);
+Console.WriteLine ($"copy's title colour {redTitle.TitleColor!.Value}, equal to the original: {redTitle.Equals (dialogStyle)}");
+
+// Job 9: snapped pages become document drafts, one per page when the app's preference says so.
+var prefs = Android.App.Application.Context.GetSharedPreferences ("example", Android.Content.FileCreationMode.Private);
+var multiple = new IO.Lorvovo.Sdk.Docprocessing.Draft.MultipleDocumentsDraftExtractor (prefs);
+var composite = new IO.Lorvovo.Sdk.Docprocessing.Draft.CompositeDraftExtractor (new IO.Lorvovo.Sdk.Docprocessing.Draft.CombinedDocumentDraftExtractor (), multiple);
+var snapped = new IO.Lorvovo.Sdk.Entity.SnappingDraft (new [] { new IO.Lorvovo.Sdk.Persistence.Page ("page-1"), new IO.Lorvovo.Sdk.Persistence.Page ("page-2") });
+foreach (var on in new [] { false, true }) {
+	prefs.Edit ().PutBoolean (multiple.A, on).Commit ();
+	foreach (var d in composite.Extract (snapped))
+		Console.WriteLine ($"{multiple.A}={on}: draft {d.Document.Id} with pages {string.Join (", ", System.Linq.Enumerable.Select (d.Pages, p => p.PageId))}");
+}
+
+// Job 8: the pages of the combined draft are composed into a PDF in the document's folder of the store.
+var appContext = Android.App.Application.Context;
+var store = new IO.Lorvovo.Sdk.Persistence.DocumentStoreStrategy (appContext);
+var pageFiles = new IO.Lorvovo.Sdk.Persistence.PageFileStorage (appContext);
+var composerCache = Java.Lang.Class.ForName ("io.lorvovo.sdk.docprocessing.compose.MemoryComposerCache").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Docprocessing.Compose.IComposerCache> ();
+var fileIO = Java.Lang.Class.ForName ("io.lorvovo.sdk.persistence.fileio.PlainFileIOProcessor").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Persistence.Fileio.IFileIOProcessor> ();
+prefs.Edit ().PutBoolean (multiple.A, false).Commit ();
+var combinedDraft = composite.Extract (snapped) [0];
+foreach (var page in combinedDraft.Pages) {
+	using var image = System.IO.File.Create (pageFiles.GetImageFile (page.PageId, IO.Lorvovo.Sdk.Persistence.IPageStorage.ImageType.DocumentImage).AbsolutePath);
+	Android.Graphics.Bitmap.CreateBitmap (new int [64 * 48], 64, 48, Android.Graphics.Bitmap.Config.Argb8888).Compress (Android.Graphics.Bitmap.CompressFormat.Jpeg, 90, image);
+}
+new IO.Lorvovo.Sdk.Docprocessing.Compose.SimpleComposer (store, pageFiles, composerCache, fileIO).ComposeDocument (combinedDraft.Document, new IO.Lorvovo.Sdk.Docprocessing.Compose.PdfRendererInput (combinedDraft.Pages), new IO.Lorvovo.Sdk.Docprocessing.Compose.DummyConfig ());
+foreach (var f in System.IO.Directory.GetFiles (store.GetDocumentDir (combinedDraft.Document.Id).AbsolutePath))
+	Console.WriteLine ($"composed {f}: {new System.IO.FileInfo (f).Length} bytes");
+Console.WriteLine ($"composer cache: {composerCache}");
+
+// Job 3: text recognition in an installed language, from two image files, with a PDF.
+var ocrContext = Android.App.Application.Context;
+var ocr = new IO.Lorvovo.Sdk.Ocr.LorvovoOpticalCharacterRecognizer (ocrContext, new IO.Lorvovo.Sdk.Ocr.Intelligence.StubTextRecognition (), new IO.Lorvovo.Sdk.Blob.BlobManager (ocrContext));
+System.IO.File.WriteAllBytes (System.IO.Path.Combine (ocr.LanguageDataPath!.AbsolutePath, "eng.traineddata"), new byte [8]);
+Console.WriteLine ($"OCR languages installed in {ocr.LanguageDataPath.AbsolutePath}: {string.Join (", ", ocr.InstalledLanguages!)}");
+var ocrImagePath = System.IO.Path.Combine (ocrContext.FilesDir.AbsolutePath, "ocr-example.png");
+using (var ocrImage = System.IO.File.Create (ocrImagePath))
+	Android.Graphics.Bitmap.CreateBitmap (new int [64 * 48], 64, 48, Android.Graphics.Bitmap.Config.Argb8888).Compress (Android.Graphics.Bitmap.CompressFormat.Png, 100, ocrImage);
+var ocrUri = Android.Net.Uri.FromFile (new Java.IO.File (ocrImagePath));
+Console.WriteLine (ocr.RecognizeTextWithPdfFromUris (new[] { ocrUri, ocrUri }, false, IO.Lorvovo.Sdk.Process.PDFPageSize.A4, new[] { IO.Lorvovo.Sdk.Entity.Language.Eng }));
+
 // Job 14: a camera view (no device here) driven through its controller and configuration interfaces.
 var cameraView = Java.Lang.Class.ForName ("io.lorvovo.sdk.ui.StubCameraView").NewInstance ();
 var snapping = Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.IAutoSnappingViewController> (cameraView)!;

@@ -2,11 +2,9 @@
 // finishing.
 package android.app;
 
-import android.content.Context;
 import android.content.Intent;
-import java.io.File;
 
-public class Activity extends Context {
+public class Activity {
 	public static final int RESULT_CANCELED = 0;
 	public static final int RESULT_OK = -1;
 
@@ -25,11 +23,6 @@ public class Activity extends Context {
 
 	public boolean isFinishing() {
 		return finishing;
-	}
-
-	@Override
-	public File getFilesDir() {
-		return Application.getInstance().getFilesDir();
 	}
 
 	@Override
