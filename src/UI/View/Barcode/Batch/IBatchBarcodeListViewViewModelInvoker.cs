@@ -42,7 +42,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Batch
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'io.lorvovo.sdk.ui.view.barcode.batch.IBatchBarcodeListView.ViewModel'.");
+				throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'io.lorvovo.sdk.ui.view.barcode.batch.IBatchBarcodeListView$ViewModel'.");
 			return handle;
 		}
 
