@@ -73,8 +73,8 @@ foreach (var on in new [] { false, true }) {
 var appContext = Android.App.Application.Context;
 var store = new IO.Lorvovo.Sdk.Persistence.DocumentStoreStrategy (appContext);
 var pageFiles = new IO.Lorvovo.Sdk.Persistence.PageFileStorage (appContext);
-var composerCache = Java.Lang.Class.ForName ("io.lorvovo.sdk.docprocessing.compose.MemoryComposerCache").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Docprocessing.Compose.IComposerCache> ();
-var fileIO = Java.Lang.Class.ForName ("io.lorvovo.sdk.persistence.fileio.PlainFileIOProcessor").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Persistence.Fileio.IFileIOProcessor> ();
+var composerCache = Java.Lang.Class.ForName ("io.lorvovo.sdk.docprocessing.compose.MemoryComposerCache").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Docprocessing.Compose.IComposerCache> ()!;
+var fileIO = Java.Lang.Class.ForName ("io.lorvovo.sdk.persistence.fileio.PlainFileIOProcessor").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Persistence.Fileio.IFileIOProcessor> ()!;
 prefs.Edit ().PutBoolean (multiple.A, false).Commit ();
 var combinedDraft = composite.Extract (snapped) [0];
 foreach (var page in combinedDraft.Pages) {

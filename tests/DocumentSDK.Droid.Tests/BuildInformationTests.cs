@@ -10,8 +10,7 @@ public class BuildInformationTests
 		Assert.Equal ("io.lorvovo.sdk.docdetection", IO.Lorvovo.Sdk.Docdetection.BuildConfig.LibraryPackageName);
 		Assert.False (IO.Lorvovo.Sdk.Docdetection.BuildConfig.Debug);
 		using var config = new IO.Lorvovo.Sdk.Docdetection.BuildConfig ();
-		Assert.NotEqual (System.IntPtr.Zero, config.Handle);
-		Assert.Equal ("io.lorvovo.sdk.docdetection.BuildConfig", Android.Runtime.JNIEnv.GetClassNameFromInstance (config.Handle));
+		Assert.StartsWith ("io.lorvovo.sdk.docdetection.BuildConfig@", config.ToString ());
 		Assert.Equal (5, Com.Android.Mms.Exif.IIfdId.TypeIfdCount);
 	}
 }
