@@ -29,12 +29,6 @@ namespace Android.Content
 			}
 		}
 	}
-
-	[Register ("android/content/Context", DoNotGenerateAcw = true)]
-	internal sealed class ContextInvoker : Context
-	{
-		public ContextInvoker (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-	}
 }
 
 namespace Android.App

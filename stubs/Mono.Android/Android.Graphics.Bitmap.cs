@@ -89,31 +89,5 @@ namespace Android.Graphics
 		public override JniPeerMembers JniPeerMembers => _members;
 
 		protected BitmapFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
-
-		public static unsafe Bitmap? DecodeFile (string pathName)
-		{
-			IntPtr native_pathName = JNIEnv.NewString (pathName);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_pathName);
-				return GetObject<Bitmap> (_members.StaticMethods.InvokeObjectMethod ("decodeFile.(Ljava/lang/String;)Landroid/graphics/Bitmap;", __args).Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_pathName);
-			}
-		}
-
-		public static unsafe Bitmap? DecodeByteArray (byte[] data, int offset, int length)
-		{
-			IntPtr native_data = JNIEnv.NewArray (data);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
-				__args [0] = new JniArgumentValue (native_data);
-				__args [1] = new JniArgumentValue (offset);
-				__args [2] = new JniArgumentValue (length);
-				return GetObject<Bitmap> (_members.StaticMethods.InvokeObjectMethod ("decodeByteArray.([BII)Landroid/graphics/Bitmap;", __args).Handle, JniHandleOwnership.TransferLocalRef);
-			} finally {
-				JNIEnv.DeleteLocalRef (native_data);
-			}
-		}
 	}
 }

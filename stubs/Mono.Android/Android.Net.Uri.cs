@@ -13,25 +13,11 @@ namespace Android.Net
 
 		internal Uri (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public static unsafe Uri Parse (string uriString)
-		{
-			IntPtr native_uriString = JNIEnv.NewString (uriString);
-			try {
-				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_uriString);
-				return GetObject<Uri> (_members.StaticMethods.InvokeObjectMethod ("parse.(Ljava/lang/String;)Landroid/net/Uri;", __args).Handle, JniHandleOwnership.TransferLocalRef)!;
-			} finally {
-				JNIEnv.DeleteLocalRef (native_uriString);
-			}
-		}
-
 		public static unsafe Uri FromFile (Java.IO.File file)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (file);
 			return GetObject<Uri> (_members.StaticMethods.InvokeObjectMethod ("fromFile.(Ljava/io/File;)Landroid/net/Uri;", __args).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
-
-		public unsafe string? Path => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getPath.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 }

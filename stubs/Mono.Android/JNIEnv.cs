@@ -27,7 +27,6 @@ namespace Android.Runtime
 		public string? Signature { get; set; }
 		public string? Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	/// <summary>One JNI argument: the jvalue union.</summary>
@@ -40,12 +39,7 @@ namespace Android.Runtime
 		[FieldOffset (0)] internal float f;
 		[FieldOffset (0)] internal double d;
 
-		public static JValue Zero = new JValue (IntPtr.Zero);
-
 		public JValue (bool value) { this = default; j = value ? 1 : 0; }
-		public JValue (sbyte value) { this = default; j = (byte) value; }
-		public JValue (char value) { this = default; j = value; }
-		public JValue (short value) { this = default; j = (ushort) value; }
 		public JValue (int value) { this = default; i = value; }
 		public JValue (long value) { this = default; j = value; }
 		public JValue (float value) { this = default; f = value; }
@@ -56,16 +50,11 @@ namespace Android.Runtime
 
 	public static unsafe class JNIEnv
 	{
-		public static IntPtr Handle => Jni.Env;
-
-		public static IntPtr FindClass (string classname) => Jni.FindClass (classname);
 		public static IntPtr GetObjectClass (IntPtr jobject) => Jni.GetObjectClass (jobject);
 		public static bool IsInstanceOf (IntPtr obj, IntPtr clazz) => Jni.IsInstanceOf (obj, clazz);
-		public static bool IsSameObject (IntPtr ref1, IntPtr ref2) => Jni.IsSameObject (ref1, ref2);
 		public static IntPtr NewGlobalRef (IntPtr jobject) => Jni.NewGlobalRef (jobject);
 		public static void DeleteGlobalRef (IntPtr jobject) => Jni.DeleteGlobalRef (jobject);
 		public static void DeleteLocalRef (IntPtr jobject) => Jni.DeleteLocalRef (jobject);
-		public static IntPtr NewLocalRef (IntPtr jobject) => Jni.NewLocalRef (jobject);
 
 		public static void DeleteRef (IntPtr handle, JniHandleOwnership transfer)
 		{
@@ -86,8 +75,6 @@ namespace Android.Runtime
 		}
 
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => Jni.GetMethodID (kls, name, signature);
-		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => Jni.GetStaticMethodID (kls, name, signature);
-		public static IntPtr GetFieldID (IntPtr kls, string name, string signature) => Jni.GetFieldID (kls, name, signature);
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Jni.Call ('V', jobject, jmethod, null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jni.Call ('V', jobject, jmethod, parms);
@@ -95,14 +82,10 @@ namespace Android.Runtime
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (IntPtr) Jni.Call ('L', jobject, jmethod, parms);
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => Jni.Call ('Z', jobject, jmethod, null) != 0;
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jni.Call ('Z', jobject, jmethod, parms) != 0;
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => (int) Jni.Call ('I', jobject, jmethod, null);
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (int) Jni.Call ('I', jobject, jmethod, parms);
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Jni.Call ('J', jobject, jmethod, null);
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Jni.Call ('J', jobject, jmethod, parms);
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => BitConverter.Int32BitsToSingle ((int) Jni.Call ('F', jobject, jmethod, null));
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => BitConverter.Int32BitsToSingle ((int) Jni.Call ('F', jobject, jmethod, parms));
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => BitConverter.Int64BitsToDouble (Jni.Call ('D', jobject, jmethod, null));
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => BitConverter.Int64BitsToDouble (Jni.Call ('D', jobject, jmethod, parms));
 
 		public static IntPtr NewString (string? text) => Jni.NewString (text);
 
@@ -136,8 +119,6 @@ namespace Android.Runtime
 			}
 		}
 
-		public static T[]? GetArray<T> (IntPtr array_ptr) => (T[]?) GetArray (array_ptr, JniHandleOwnership.DoNotTransfer, typeof (T));
-
 		/// <summary>A new local reference to a Java array holding the array's values.</summary>
 		public static IntPtr NewArray (Array? array)
 		{
@@ -155,8 +136,6 @@ namespace Android.Runtime
 			}
 			return r;
 		}
-
-		public static IntPtr NewArray<T> (T[]? array) => NewArray ((Array?) array);
 	}
 
 	/// <summary>Wraps a marshalling delegate before its native method is registered with Java.</summary>

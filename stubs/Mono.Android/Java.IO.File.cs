@@ -38,11 +38,7 @@ namespace Java.IO
 
 		public unsafe string AbsolutePath => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAbsolutePath.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 
-		public unsafe string Path => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getPath.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-
 		public unsafe string Name => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getName.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
-
-		public unsafe bool Exists () => _members.InstanceMethods.InvokeVirtualBooleanMethod ("exists.()Z", this, null);
 
 		public unsafe bool Mkdirs () => _members.InstanceMethods.InvokeVirtualBooleanMethod ("mkdirs.()Z", this, null);
 	}

@@ -108,8 +108,6 @@ namespace Java.Lang
 		protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
 		public string Name () => JNIEnv.GetString (TypeMap.CallObject (Handle, "java/lang/Enum", "name", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef)!;
-
-		public int Ordinal () => (int) TypeMap.CallPrimitive ('I', Handle, "java/lang/Enum", "ordinal", "()I");
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
@@ -130,8 +128,6 @@ namespace Java.Lang
 				JNIEnv.DeleteLocalRef (name);
 			}
 		}
-
-		public string Name => JNIEnv.GetString (TypeMap.CallObject (Handle, "java/lang/Class", "getName", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef)!;
 
 		/// <summary>A new instance made by the class's public no-argument constructor.</summary>
 		public Object NewInstance ()

@@ -27,9 +27,6 @@ namespace Java.Lang
 
 		public JniObjectReference PeerReference => new JniObjectReference (handle);
 
-		/// <summary>The Java class name of the exception, such as java.lang.IllegalArgumentException.</summary>
-		public string JavaClassName => JNIEnv.GetClassNameFromInstance (handle);
-
 		public void Dispose ()
 		{
 			Jni.DeleteGlobalRef (handle);

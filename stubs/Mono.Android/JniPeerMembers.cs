@@ -15,7 +15,6 @@ namespace Java.Interop
 	{
 		public IntPtr Handle { get; }
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	/// <summary>One JNI argument: the jvalue union.</summary>
@@ -63,7 +62,6 @@ namespace Java.Interop
 			StaticFields = new JniStaticFields (this);
 		}
 
-		public string JniPeerTypeName => typeName;
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType => type ??= new JniType (typeName);
 		public JniInstanceMethods InstanceMethods { get; }
@@ -108,20 +106,14 @@ namespace Java.Interop
 		public void InvokeNonvirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Nonvirtual (encodedMember, self, parameters);
 		public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Nonvirtual (encodedMember, self, parameters) != 0;
 		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Nonvirtual (encodedMember, self, parameters);
-		public long InvokeNonvirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Nonvirtual (encodedMember, self, parameters);
-		public float InvokeNonvirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => BitConverter.Int32BitsToSingle ((int) Nonvirtual (encodedMember, self, parameters));
 		public double InvokeNonvirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => BitConverter.Int64BitsToDouble (Nonvirtual (encodedMember, self, parameters));
 
 		public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) Virtual (encodedMember, self, parameters));
 		public void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Virtual (encodedMember, self, parameters);
 		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Virtual (encodedMember, self, parameters) != 0;
 		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Virtual (encodedMember, self, parameters);
-		public long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Virtual (encodedMember, self, parameters);
-		public float InvokeAbstractSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => BitConverter.Int32BitsToSingle ((int) Virtual (encodedMember, self, parameters));
-		public double InvokeAbstractDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => BitConverter.Int64BitsToDouble (Virtual (encodedMember, self, parameters));
 
 		public JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => InvokeAbstractObjectMethod (encodedMember, self, parameters);
-		public void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Virtual (encodedMember, self, parameters);
 		public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Virtual (encodedMember, self, parameters) != 0;
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (int) Virtual (encodedMember, self, parameters);
 	}
@@ -135,11 +127,6 @@ namespace Java.Interop
 
 		public JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) Call (encodedMember, parameters));
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
-		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters) != 0;
-		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => (int) Call (encodedMember, parameters);
-		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
-		public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => BitConverter.Int32BitsToSingle ((int) Call (encodedMember, parameters));
-		public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => BitConverter.Int64BitsToDouble (Call (encodedMember, parameters));
 	}
 
 	public sealed class JniInstanceFields
@@ -151,18 +138,8 @@ namespace Java.Interop
 		void Set (string encoded, IJavaPeerable self, JValue v) => Jni.SetField (JniPeerMembers.Split (encoded).sig [0] == '[' ? 'L' : JniPeerMembers.Split (encoded).sig [0], self.PeerReference.Handle, m.Id (2, encoded), v);
 
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference ((IntPtr) Get (encodedMember, self));
-		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => Get (encodedMember, self) != 0;
-		public int GetInt32Value (string encodedMember, IJavaPeerable self) => (int) Get (encodedMember, self);
-		public long GetInt64Value (string encodedMember, IJavaPeerable self) => Get (encodedMember, self);
-		public float GetSingleValue (string encodedMember, IJavaPeerable self) => BitConverter.Int32BitsToSingle ((int) Get (encodedMember, self));
-		public double GetDoubleValue (string encodedMember, IJavaPeerable self) => BitConverter.Int64BitsToDouble (Get (encodedMember, self));
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, new JValue (value.Handle));
-		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, new JValue (value));
-		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, new JValue (value));
-		public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, new JValue (value));
-		public void SetValue (string encodedMember, IJavaPeerable self, float value) => Set (encodedMember, self, new JValue (value));
-		public void SetValue (string encodedMember, IJavaPeerable self, double value) => Set (encodedMember, self, new JValue (value));
 	}
 
 	public sealed class JniStaticFields
@@ -173,11 +150,6 @@ namespace Java.Interop
 		long Get (string encoded) => Jni.GetField (JniPeerMembers.Split (encoded).sig [0] == '[' ? 'L' : JniPeerMembers.Split (encoded).sig [0], m.Class, m.Id (3, encoded), true);
 
 		public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference ((IntPtr) Get (encodedMember));
-		public bool GetBooleanValue (string encodedMember) => Get (encodedMember) != 0;
-		public int GetInt32Value (string encodedMember) => (int) Get (encodedMember);
-		public long GetInt64Value (string encodedMember) => Get (encodedMember);
-		public float GetSingleValue (string encodedMember) => BitConverter.Int32BitsToSingle ((int) Get (encodedMember));
-		public double GetDoubleValue (string encodedMember) => BitConverter.Int64BitsToDouble (Get (encodedMember));
 	}
 }
 

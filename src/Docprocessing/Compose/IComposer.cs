@@ -1,3 +1,4 @@
+using Android.Graphics;
 using Android.Runtime;
 using Java.Interop;
 using System;

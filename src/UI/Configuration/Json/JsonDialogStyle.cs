@@ -3,6 +3,8 @@ using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 using Java.Interop;
 
+using IO.Lorvovo.Sdk.UI.Configuration;
+
 namespace IO.Lorvovo.Sdk.UI.Configuration.Json {
 	// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sdk.ui.configuration.json']/class[@name='JsonDialogStyle']"
 	[global::Android.Runtime.Register ("io/lorvovo/sdk/ui/configuration/json/JsonDialogStyle", DoNotGenerateAcw=true)]

@@ -21,10 +21,6 @@ public class Activity {
 		finishing = true;
 	}
 
-	public boolean isFinishing() {
-		return finishing;
-	}
-
 	@Override
 	public String toString() {
 		return getClass().getSimpleName() + "(finishing=" + finishing + ", resultCode=" + resultCode + ", resultData=" + resultData + ")";

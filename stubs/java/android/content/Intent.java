@@ -22,11 +22,6 @@ public class Intent {
 		return this;
 	}
 
-	public Intent putExtra(String name, boolean value) {
-		extras.put(name, value);
-		return this;
-	}
-
 	public Serializable getSerializableExtra(String name) {
 		return (Serializable) extras.get(name);
 	}

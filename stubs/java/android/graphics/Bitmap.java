@@ -33,10 +33,6 @@ public final class Bitmap {
 		return new Bitmap(width, height, java.util.Arrays.copyOf(colors, width * height));
 	}
 
-	public static Bitmap createBitmap(int width, int height, Config config) {
-		return new Bitmap(width, height, new int[width * height]);
-	}
-
 	public int getWidth() {
 		return width;
 	}

@@ -2,8 +2,6 @@
 package android.graphics;
 
 import java.awt.image.BufferedImage;
-import java.io.ByteArrayInputStream;
-import java.io.File;
 import java.io.IOException;
 import java.io.InputStream;
 import javax.imageio.ImageIO;
@@ -11,18 +9,6 @@ import javax.imageio.ImageIO;
 public class BitmapFactory {
 	/** The decoding options that image readers take; images are decoded at full size. */
 	public static class Options {
-	}
-
-	public static Bitmap decodeFile(String pathName) {
-		try {
-			return of(ImageIO.read(new File(pathName)));
-		} catch (IOException e) {
-			return null;
-		}
-	}
-
-	public static Bitmap decodeByteArray(byte[] data, int offset, int length) {
-		return decodeStream(new ByteArrayInputStream(data, offset, length));
 	}
 
 	public static Bitmap decodeStream(InputStream stream) {

@@ -10,16 +10,8 @@ public final class Uri {
 		this.uri = uri;
 	}
 
-	public static Uri parse(String uriString) {
-		return new Uri(java.net.URI.create(uriString));
-	}
-
 	public static Uri fromFile(File file) {
 		return new Uri(file.getAbsoluteFile().toURI());
-	}
-
-	public String getScheme() {
-		return uri.getScheme();
 	}
 
 	public String getPath() {

@@ -8,6 +8,7 @@ import io.lorvovo.sdk.entity.DocumentDraft;
 import io.lorvovo.sdk.entity.SnappingDraft;
 import io.lorvovo.sdk.persistence.Page;
 import java.util.UUID;
+import kotlin.jvm.internal.DefaultConstructorMarker;
 
 public class MultipleDocumentsDraftExtractor implements DocumentDraftExtractor {
 	private final SharedPreferences preferences;
@@ -26,5 +27,14 @@ public class MultipleDocumentsDraftExtractor implements DocumentDraftExtractor {
 		for (int i = 0; i < pages.length; i++)
 			drafts[i] = new DocumentDraft(new Document(UUID.randomUUID().toString()), new Page[] { pages[i] });
 		return drafts;
+	}
+
+	public static final class Companion {
+		private Companion() {
+		}
+
+		public Companion(DefaultConstructorMarker marker) {
+			this();
+		}
 	}
 }
