@@ -34,7 +34,7 @@ namespace Java.IO
 			}
 		}
 
-		public unsafe File (File parent, string child) : this (System.IO.Path.Combine (parent.AbsolutePath, child)) { }
+		public unsafe File (File parent, string child) : this (parent.AbsolutePath + "/" + child) { }
 
 		public unsafe string AbsolutePath => JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("getAbsolutePath.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Runtime.InteropServices;
-using System.Text;
 
 namespace Android.Runtime
 {
@@ -104,11 +103,20 @@ namespace Android.Runtime
 			throw global::Java.Lang.Throwable.FromJavaException (ex);
 		}
 
+		/// <summary>JNI's modified UTF-8: each UTF-16 unit on its own, NUL as two bytes, ended by a zero byte.</summary>
 		static byte[] Utf8z (string s)
 		{
-			var b = new byte [Encoding.UTF8.GetByteCount (s) + 1];
-			Encoding.UTF8.GetBytes (s, 0, s.Length, b, 0);
-			return b;
+			var b = new MemoryStream (s.Length + 1);
+			foreach (char c in s) {
+				if (c != 0 && c < 0x80)
+					b.WriteByte ((byte) c);
+				else if (c < 0x800)
+					b.Write (new [] { (byte) (0xC0 | c >> 6), (byte) (0x80 | c & 0x3F) });
+				else
+					b.Write (new [] { (byte) (0xE0 | c >> 12), (byte) (0x80 | c >> 6 & 0x3F), (byte) (0x80 | c & 0x3F) });
+			}
+			b.WriteByte (0);
+			return b.ToArray ();
 		}
 
 		// References and classes
@@ -132,6 +140,8 @@ namespace Android.Runtime
 		internal static IntPtr NewLocalRef (IntPtr o) { if (o == IntPtr.Zero) return o; var e = Env; return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (e, 25)) (e, o); }
 		internal static IntPtr GetObjectClass (IntPtr o) { var e = Env; return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr>) Fn (e, 31)) (e, o); }
 		internal static bool IsInstanceOf (IntPtr o, IntPtr cls) { var e = Env; return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, byte>) Fn (e, 32)) (e, o, cls) != 0; }
+
+		internal static void Throw (IntPtr throwable) { var e = Env; ((delegate* unmanaged<IntPtr, IntPtr, int>) Fn (e, 13)) (e, throwable); }
 
 		internal static void ThrowNew (IntPtr cls, string message)
 		{

@@ -93,7 +93,10 @@ namespace Android.Runtime
 			} catch (Exception e) {
 				if (e is TargetInvocationException && e.InnerException != null)
 					e = e.InnerException;
-				Jni.ThrowNew (TypeMap.Class ("java/lang/RuntimeException"), e.GetType ().FullName + ": " + e.Message);
+				if (e is Java.Lang.Throwable t)
+					Jni.Throw (t.Handle);
+				else
+					Jni.ThrowNew (TypeMap.Class ("java/lang/RuntimeException"), e.GetType ().FullName + ": " + e.Message);
 				return IntPtr.Zero;
 			}
 		}

@@ -56,9 +56,13 @@ public class BarcodeCameraConfigurationTests
 	{
 		var helper = new CommonBarcodeCameraConfigurationHelper ();
 		helper.Configuration = new Dictionary<string, Java.Lang.Object> { ["flashEnabled"] = new Java.Lang.Boolean (true) };
-		var block = new RecordingBlock { Body = p => throw new InvalidOperationException ("block failed") };
+		var block = new RecordingBlock { Body = p => throw new InvalidOperationException ("block failed \U0001F600") };
 
 		var e = Assert.Throws<Java.Lang.RuntimeException> (() => helper.CheckIfValuePresented (CommonBarcodeScannerConfigurationParams.FlashEnabled, block));
-		Assert.Contains ("block failed", e.Message);
+		Assert.Contains ("block failed \U0001F600", e.Message);
+
+		block.Body = p => CommonBarcodeScannerConfigurationParams.ValueOf ("NO_SUCH_PARAM");
+		var java = Assert.Throws<Java.Lang.IllegalArgumentException> (() => helper.CheckIfValuePresented (CommonBarcodeScannerConfigurationParams.FlashEnabled, block));
+		Assert.Contains ("NO_SUCH_PARAM", java.Message);
 	}
 }

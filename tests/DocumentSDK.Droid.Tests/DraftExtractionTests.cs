@@ -17,13 +17,15 @@ public class DraftExtractionTests
 		IDocumentDraftExtractor composite = new CompositeDraftExtractor (new CombinedDocumentDraftExtractor (), multiple);
 		var snapped = new SnappingDraft (new [] { new Page ("p1"), new Page ("p2"), new Page ("p3") });
 
-		prefs.Edit ().PutBoolean (multiple.A, true).Commit ();
+		var editor = prefs.Edit ();
+		editor.PutBoolean (multiple.A, true).Commit ();
 		var drafts = multiple.Extract (snapped);
 		Assert.Equal (new [] { "p1", "p2", "p3" }, drafts.Select (d => d.Pages.Single ().PageId));
 		Assert.Equal (3, drafts.Select (d => d.Document.Id).Distinct ().Count ());
 		Assert.Equal (3, composite.Extract (snapped).Length);
 
 		prefs.Edit ().PutBoolean (multiple.A, false).Commit ();
+		editor.PutBoolean ("unrelated", true).Commit ();
 		Assert.Empty (((IDocumentDraftExtractor) multiple).Extract (snapped));
 		var combined = Assert.Single (composite.Extract (snapped));
 		Assert.Equal (new [] { "p1", "p2", "p3" }, combined.Pages.Select (p => p.PageId));

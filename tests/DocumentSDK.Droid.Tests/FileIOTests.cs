@@ -36,6 +36,8 @@ public class FileIOTests
 			output.Write (bytes, 1, 4);
 		Assert.Equal (bytes [1..5], File.ReadAllBytes (streamed.AbsolutePath));
 
+		Assert.Equal (System.IO.Path.Combine (dir.AbsolutePath, "rooted.bin"), new JFile (dir, "/rooted.bin").AbsolutePath);
+
 		var copy = new JFile (dir, "copies/copy.bin");
 		io.CopyRaw (file, copy);
 		Assert.Equal (bytes, File.ReadAllBytes (copy.AbsolutePath));

@@ -28,6 +28,7 @@ public class SharedPreferencesImpl implements SharedPreferences {
 			public boolean commit() {
 				synchronized (SharedPreferencesImpl.this) {
 					values.putAll(changes);
+					changes.clear();
 				}
 				return true;
 			}

@@ -73,6 +73,6 @@ public class FolderPageStorage implements PageStorage {
 	public File getFilteredImagePreview(String pageId, ImageFilterType filterType) {
 		String name = ImageType.FILTERED_PREVIEW.getFileName();
 		int dot = name.lastIndexOf('.');
-		return new File(getPageDir(pageId), name.substring(0, dot) + "_" + filterType.name().toLowerCase() + name.substring(dot));
+		return new File(getPageDir(pageId), name.substring(0, dot) + "_" + filterType.name().toLowerCase(java.util.Locale.ROOT) + name.substring(dot));
 	}
 }
