@@ -4,7 +4,7 @@ using System.Linq;
 using Android.Runtime;
 using IO.Lorvovo.Sdk.UI.View.Camera.Configuration;
 
-// Job 1: the document scanner's configuration keys come from the Java enum.
+// The document scanner's configuration keys come from the Java enum.
 foreach (var param in DocumentScannerConfigurationParams.Values ())
 	Console.WriteLine ($"{param.Name ()} -> {param.Key}");
 Console.WriteLine ($"ValueOf(\"FLASH_ENABLED\").Key = {DocumentScannerConfigurationParams.ValueOf ("FLASH_ENABLED").Key}");
@@ -14,20 +14,20 @@ try {
 	Console.WriteLine ($"ValueOf(\"NO_SUCH_KEY\") -> {e.GetType ().FullName}: {e.Message}");
 }
 
-// Job 4: a blur score of a sharp checkerboard and of a flat grey frame, both given as NV21.
+// A blur score of a sharp checkerboard and of a flat grey frame, both given as NV21.
 var blur = Java.Lang.Class.ForName ("io.lorvovo.sdk.process.LaplacianBlurEstimator").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Process.IBlurEstimator> ()!;
 var checker = new byte [16 * 16 * 3 / 2];
 for (int i = 0; i < 16 * 16; i++)
 	checker [i] = (byte) (((i % 16) + (i / 16)) % 2 == 0 ? 0 : 255);
 Console.WriteLine ($"blur score: checkerboard {blur.Estimate (checker, 16, 16, 0)}, flat {blur.Estimate (new byte [16 * 16 * 3 / 2], 16, 16, 0)}");
 
-// Job 5: the text orientation of a bitmap of dark lines, and of the same lines turned a quarter.
+// The text orientation of a bitmap of dark lines, and of the same lines turned a quarter.
 var scanner = Java.Lang.Class.ForName ("io.lorvovo.sdk.textorientation.InkProfileTextOrientationScanner").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Textorientation.ITextOrientationScanner> ()!;
 int[] Lines (bool turned) => Enumerable.Range (0, 24 * 24).Select (i => ((turned ? i % 24 : i / 24) / 3) % 2 == 1 ? unchecked ((int) 0xFF101010) : -1).ToArray ();
 foreach (var turned in new [] { false, true })
 	Console.WriteLine ($"lines{(turned ? " turned" : "")}: {scanner.RecognizeBitmap (Android.Graphics.Bitmap.CreateBitmap (Lines (turned), 24, 24, Android.Graphics.Bitmap.Config.Argb8888), 0.5f).Name ()}");
 
-// Job 11: the barcode camera configuration; Java calls the managed block with the value it holds.
+// The barcode camera configuration; Java calls the managed block with the value it holds.
 var barcodeConfig = new IO.Lorvovo.Sdk.UI.View.Barcode.Common.Configuration.CommonBarcodeCameraConfigurationHelper ();
 barcodeConfig.Configuration = new System.Collections.Generic.Dictionary<string, Java.Lang.Object> {
 	[IO.Lorvovo.Sdk.UI.View.Barcode.Common.Configuration.CommonBarcodeScannerConfigurationParams.SuccessBeepEnabled.Key] = new Java.Lang.Boolean (true),
@@ -36,7 +36,7 @@ Console.WriteLine ($"IsPlaySuccessBeep = {barcodeConfig.IsPlaySuccessBeep}");
 var present = barcodeConfig.CheckIfValuePresented (IO.Lorvovo.Sdk.UI.View.Barcode.Common.Configuration.CommonBarcodeScannerConfigurationParams.SuccessBeepEnabled, new PrintingBlock ());
 Console.WriteLine ($"successBeepEnabled present: {present}");
 
-// Job 10: the cropping screen's configuration, set in code and from JSON, as the map the screen reads.
+// The cropping screen's configuration, set in code and from JSON, as the map the screen reads.
 var cropping = new IO.Lorvovo.Sdk.UI.View.Edit.Configuration.CroppingConfiguration (new IO.Lorvovo.Sdk.Persistence.Page ("example-page"));
 cropping.SetDoneButtonTitle ("Done");
 cropping.SetOrientationLockMode (IO.Lorvovo.Sdk.UI.View.Base.Configuration.OrientationMode.Portrait);
@@ -45,11 +45,11 @@ cropping.ModifyFromJsonConfiguration (new IO.Lorvovo.Sdk.UI.View.Edit.Configurat
 foreach (var entry in cropping.EditPolygonConfiguration)
 	Console.WriteLine ($"cropping {entry.Key} = {entry.Value}");
 
-// Job 12: each JSON text filter as the library's own.
+// Each JSON text filter as the library's own.
 foreach (var strategy in IO.Lorvovo.Sdk.UI.View.Generictext.Configuration.Json.JsonTextFilterStrategy.Values ())
 	Console.WriteLine ($"text filter {strategy.Name ()} -> {IO.Lorvovo.Sdk.UI.View.Generictext.Configuration.Json.GenericTextJsonExtensionsKt.ToSdk (strategy).Name ()}");
 
-// Job 13: a dialog style and a copy of it with another title colour.
+// A dialog style and a copy of it with another title colour.
 var dialogStyle = new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonDialogStyle (null, new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonColor ("#FFFFFF"),
 	new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonBlurEffect (4), new Java.Lang.Double (8), new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonColor ("#202020"),
 	new IO.Lorvovo.Sdk.UI.Configuration.Json.JsonFont ("serif"), null, null, null, null);
@@ -58,7 +58,7 @@ var redTitle = dialogStyle.Copy (dialogStyle.Component1 (), dialogStyle.Componen
 Console.WriteLine (dialogStyle);
 Console.WriteLine ($"copy's title colour {redTitle.TitleColor!.Value}, equal to the original: {redTitle.Equals (dialogStyle)}");
 
-// Job 9: snapped pages become document drafts, one per page when the app's preference says so.
+// Snapped pages become document drafts, one per page when the app's preference says so.
 var prefs = Android.App.Application.Context.GetSharedPreferences ("example", Android.Content.FileCreationMode.Private);
 var multiple = new IO.Lorvovo.Sdk.Docprocessing.Draft.MultipleDocumentsDraftExtractor (prefs);
 var composite = new IO.Lorvovo.Sdk.Docprocessing.Draft.CompositeDraftExtractor (new IO.Lorvovo.Sdk.Docprocessing.Draft.CombinedDocumentDraftExtractor (), multiple);
@@ -69,7 +69,7 @@ foreach (var on in new [] { false, true }) {
 		Console.WriteLine ($"{multiple.A}={on}: draft {d.Document.Id} with pages {string.Join (", ", System.Linq.Enumerable.Select (d.Pages, p => p.PageId))}");
 }
 
-// Job 8: the pages of the combined draft are composed into a PDF in the document's folder of the store.
+// The pages of the combined draft are composed into a PDF in the document's folder of the store.
 var appContext = Android.App.Application.Context;
 var store = new IO.Lorvovo.Sdk.Persistence.DocumentStoreStrategy (appContext);
 var pageFiles = new IO.Lorvovo.Sdk.Persistence.PageFileStorage (appContext);
@@ -86,7 +86,7 @@ foreach (var f in System.IO.Directory.GetFiles (store.GetDocumentDir (combinedDr
 	Console.WriteLine ($"composed {f}: {new System.IO.FileInfo (f).Length} bytes");
 Console.WriteLine ($"composer cache: {composerCache}");
 
-// Job 3: text recognition in an installed language, from two image files, with a PDF.
+// Text recognition in an installed language, from two image files, with a PDF.
 var ocrContext = Android.App.Application.Context;
 var ocr = new IO.Lorvovo.Sdk.Ocr.LorvovoOpticalCharacterRecognizer (ocrContext, new IO.Lorvovo.Sdk.Ocr.Intelligence.StubTextRecognition (), new IO.Lorvovo.Sdk.Blob.BlobManager (ocrContext));
 System.IO.File.WriteAllBytes (System.IO.Path.Combine (ocr.LanguageDataPath!.AbsolutePath, "eng.traineddata"), new byte [8]);
@@ -97,7 +97,7 @@ using (var ocrImage = System.IO.File.Create (ocrImagePath))
 var ocrUri = Android.Net.Uri.FromFile (new Java.IO.File (ocrImagePath));
 Console.WriteLine (ocr.RecognizeTextWithPdfFromUris (new[] { ocrUri, ocrUri }, false, IO.Lorvovo.Sdk.Process.PDFPageSize.A4, new[] { IO.Lorvovo.Sdk.Entity.Language.Eng }));
 
-// Job 14: a camera view (no device here) driven through its controller and configuration interfaces.
+// A camera view (no device here) driven through its controller and configuration interfaces.
 var cameraView = Java.Lang.Class.ForName ("io.lorvovo.sdk.ui.StubCameraView").NewInstance ();
 var snapping = Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.IAutoSnappingViewController> (cameraView)!;
 snapping.StartPreview ();
@@ -109,7 +109,7 @@ cameraConfig.SetOpticalZoomLevel (5f);
 Console.WriteLine ($"Camera view: {cameraView}");
 Console.WriteLine ($"Its frame handler: {Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.UI.IFrameHandlerWrapper> (cameraView)!.FrameHandler}");
 
-// Job 15: a scan-and-count view (no camera, so each scan adds one and finds no barcode) and an overlay's styling.
+// A scan-and-count view (no camera, so each scan adds one and finds no barcode) and an overlay's styling.
 var countView = Java.Lang.Class.ForName ("io.lorvovo.sdk.barcode.ui.StubBarcodeScanCountView").NewInstance ().JavaCast<IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScanCountViewController> ()!;
 countView.ScanAndCount ();
 countView.ScanAndCount ();
@@ -119,7 +119,7 @@ overlay.SetTextFormat (IO.Lorvovo.Sdk.Barcode.UI.BarcodeOverlayTextFormat.Code);
 overlay.SetPolygonStrokeWidth (4);
 Console.WriteLine ($"Selection overlay: {overlay}");
 
-// Job 16: the batch barcode screen's intent and the result read back from it (no camera, so no barcodes).
+// The batch barcode screen's intent and the result read back from it (no camera, so no barcodes).
 #pragma warning disable CS0618
 var batchIntent = IO.Lorvovo.Sdk.UI.View.Barcode.Batch.BatchBarcodeScannerActivity.NewIntent (Android.App.Application.Context,
 	new IO.Lorvovo.Sdk.UI.View.Barcode.Batch.Configuration.BatchBarcodeScannerConfiguration (), Java.Lang.Class.ForName ("java.lang.String"));
@@ -128,14 +128,14 @@ Console.WriteLine ($"NewIntent -> {batchIntent}");
 var batchResult = IO.Lorvovo.Sdk.UI.View.Barcode.Batch.BatchBarcodeScannerActivity.ExtractResult (-1, batchIntent);
 Console.WriteLine ($"ExtractResult(RESULT_OK) -> {batchResult}, ResultOk = {batchResult.ResultOk}");
 
-// Job 6: page storage: a page is a folder under the pages directory, its files named by image kind.
+// Page storage: a page is a folder under the pages directory, its files named by image kind.
 var storage = Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.Persistence.IPageStorage> (Java.Lang.Class.ForName ("io.lorvovo.sdk.persistence.FolderPageStorage").NewInstance ())!;
 Console.WriteLine ($"Pages directory: {storage.PagesDirectory.AbsolutePath}");
 Console.WriteLine ($"Document image of page-1: {storage.GetDocumentImage ("page-1").AbsolutePath}");
 Console.WriteLine ($"Grayscale preview of page-1: {storage.GetFilteredImagePreview ("page-1", IO.Lorvovo.Sdk.Process.ImageFilterType.Grayscale).Name}");
 Console.WriteLine ($"Stored pages: {string.Join (", ", storage.StoredPages)}");
 
-// Job 7: file input/output over plain files, images through javax.imageio.
+// File input/output over plain files, images through javax.imageio.
 var io = Android.Runtime.Extensions.JavaCast<IO.Lorvovo.Sdk.Persistence.Fileio.IFileIOProcessor> (Java.Lang.Class.ForName ("io.lorvovo.sdk.persistence.fileio.PlainFileIOProcessor").NewInstance ())!;
 var text = new Java.IO.File (storage.GetPageDir ("page-1"), "note.txt");
 io.Write (System.Text.Encoding.UTF8.GetBytes ("Hello from the file processor"), text);

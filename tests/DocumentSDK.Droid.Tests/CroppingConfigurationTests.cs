@@ -7,7 +7,7 @@ using Xunit;
 
 namespace DocumentSDK.Droid.Tests;
 
-// Job 10: the cropping screen's configuration.
+// The cropping screen's configuration.
 public class CroppingConfigurationTests
 {
 	[Fact]

@@ -4,7 +4,7 @@ using JDouble = Java.Lang.Double;
 
 namespace DocumentSDK.Droid.Tests;
 
-// Job 13: a dialog's style as a data class.
+// A dialog's style as a data class.
 public class DialogStyleTests
 {
 	static object?[] Parts (JsonDialogStyle s) => new object?[] { s.Component1 (), s.Component2 (), s.Component3 (), s.Component4 (),

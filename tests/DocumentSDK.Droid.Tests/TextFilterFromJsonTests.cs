@@ -4,7 +4,7 @@ using Xunit;
 
 namespace DocumentSDK.Droid.Tests;
 
-// Job 12: the JSON text filter as the library's own.
+// The JSON text filter as the library's own.
 public class TextFilterFromJsonTests
 {
 	[Fact]
