@@ -11,14 +11,14 @@ namespace IO.Lorvovo.Sdk.Docdetection
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.sdk.docdetection']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.sdk.docdetection']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.sdk.docdetection']/class[@name='BuildConfig']/field[@name='LIBRARY_PACKAGE_NAME']"
 		[global::Android.Runtime.Register ("LIBRARY_PACKAGE_NAME")]
-		public const string LibraryPackageName = (string) "io.lorvovo.sdk.docdetection";
+		public const string LibraryPackageName = "io.lorvovo.sdk.docdetection";
 
 		/// <summary>
 		/// This returns the same class handle as ThresholdClass, and internal code uses it to look

@@ -61,7 +61,7 @@ namespace IO.Lorvovo.Sdk.Ocr {
 			}
 		}
 
-		internal new static nint class_ref {
+		internal new static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -73,7 +73,7 @@ namespace IO.Lorvovo.Sdk.Ocr {
 		}
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override nint ThresholdClass {
+		protected override IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 

@@ -63,9 +63,9 @@ namespace IO.Lorvovo.Sdk.Process {
 
 		public IBlurEstimatorInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr class_ref = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (class_ref);
-			JNIEnv.DeleteLocalRef (class_ref);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate? cb_estimate_arrayBIII;

@@ -84,7 +84,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		{
 			// GetObjectClass returns a local reference, which is valid only until the current
 			// native frame returns.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			// Promoted to a global reference so that later calls, from any thread, still have a
 			// live class for method lookups.
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -121,7 +121,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScanCountSelectionOverlayController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java reference arrives as a null managed value and is passed on unchanged.
-			var @delegate = (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeAcceptanceDelegate?) global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeAcceptanceDelegate> (native__delegate, JniHandleOwnership.DoNotTransfer);
+			var @delegate = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeAcceptanceDelegate> (native__delegate, JniHandleOwnership.DoNotTransfer);
 			__this.SetBarcodeAcceptedDelegate (@delegate);
 		}
 #pragma warning restore 0169
@@ -130,7 +130,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		/// Per-instance cache; zero means the method has not been looked up yet.
 		/// </summary>
 		IntPtr id_setBarcodeAcceptedDelegate_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeAcceptanceDelegate_;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setBarcodeAcceptedDelegate' and count(parameter)=1 and parameter[1][@type='io.lorvovo.sdk.barcode.ui.BarcodePolygonsStaticView.BarcodeAcceptanceDelegate']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setBarcodeAcceptedDelegate' and count(parameter)=1 and parameter[1][@type='io.lorvovo.sdk.barcode.ui.BarcodePolygonsStaticView.BarcodeAcceptanceDelegate']]"
 		[Register ("setBarcodeAcceptedDelegate", "(Lio/lorvovo/sdk/barcode/ui/BarcodePolygonsStaticView$BarcodeAcceptanceDelegate;)V", "GetSetBarcodeAcceptedDelegate_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeAcceptanceDelegate_Handler")]
 		public unsafe void SetBarcodeAcceptedDelegate (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeAcceptanceDelegate? @delegate)
 		{
@@ -144,7 +144,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 			// A managed null becomes a Java null. Any other value must be a Java.Lang.Object peer,
 			// or the cast throws.
 			__args [0] = new JValue ((@delegate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @delegate).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBarcodeAcceptedDelegate_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeAcceptanceDelegate_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setBarcodeAcceptedDelegate_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeAcceptanceDelegate_, __args);
 		}
 
 		/// <summary>
@@ -163,13 +163,13 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		static void n_SetBarcodeItemViewBinder_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewBinder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_binder)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScanCountSelectionOverlayController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var binder = (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewBinder?) global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewBinder> (native_binder, JniHandleOwnership.DoNotTransfer);
+			var binder = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewBinder> (native_binder, JniHandleOwnership.DoNotTransfer);
 			__this.SetBarcodeItemViewBinder (binder);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_setBarcodeItemViewBinder_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewBinder_;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setBarcodeItemViewBinder' and count(parameter)=1 and parameter[1][@type='io.lorvovo.sdk.barcode.ui.BarcodePolygonsStaticView.BarcodeItemViewBinder']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setBarcodeItemViewBinder' and count(parameter)=1 and parameter[1][@type='io.lorvovo.sdk.barcode.ui.BarcodePolygonsStaticView.BarcodeItemViewBinder']]"
 		[Register ("setBarcodeItemViewBinder", "(Lio/lorvovo/sdk/barcode/ui/BarcodePolygonsStaticView$BarcodeItemViewBinder;)V", "GetSetBarcodeItemViewBinder_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewBinder_Handler")]
 		public unsafe void SetBarcodeItemViewBinder (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewBinder? binder)
 		{
@@ -179,7 +179,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 			// Passing null clears the binder on the Java side only if the Java method treats null
 			// that way; this wrapper forwards it as is.
 			__args [0] = new JValue ((binder == null) ? IntPtr.Zero : ((global::Java.Lang.Object) binder).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBarcodeItemViewBinder_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewBinder_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setBarcodeItemViewBinder_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewBinder_, __args);
 		}
 
 		/// <summary>
@@ -197,13 +197,13 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		static void n_SetBarcodeItemViewFactory_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewFactory_ (IntPtr jnienv, IntPtr native__this, IntPtr native_barcodeItemViewFactory)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScanCountSelectionOverlayController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var barcodeItemViewFactory = (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewFactory?) global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewFactory> (native_barcodeItemViewFactory, JniHandleOwnership.DoNotTransfer);
+			var barcodeItemViewFactory = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewFactory> (native_barcodeItemViewFactory, JniHandleOwnership.DoNotTransfer);
 			__this.SetBarcodeItemViewFactory (barcodeItemViewFactory);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_setBarcodeItemViewFactory_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewFactory_;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setBarcodeItemViewFactory' and count(parameter)=1 and parameter[1][@type='io.lorvovo.sdk.barcode.ui.BarcodePolygonsStaticView.BarcodeItemViewFactory']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setBarcodeItemViewFactory' and count(parameter)=1 and parameter[1][@type='io.lorvovo.sdk.barcode.ui.BarcodePolygonsStaticView.BarcodeItemViewFactory']]"
 		[Register ("setBarcodeItemViewFactory", "(Lio/lorvovo/sdk/barcode/ui/BarcodePolygonsStaticView$BarcodeItemViewFactory;)V", "GetSetBarcodeItemViewFactory_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewFactory_Handler")]
 		public unsafe void SetBarcodeItemViewFactory (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewFactory? barcodeItemViewFactory)
 		{
@@ -211,7 +211,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setBarcodeItemViewFactory_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewFactory_ = JNIEnv.GetMethodID (class_ref, "setBarcodeItemViewFactory", "(Lio/lorvovo/sdk/barcode/ui/BarcodePolygonsStaticView$BarcodeItemViewFactory;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue ((barcodeItemViewFactory == null) ? IntPtr.Zero : ((global::Java.Lang.Object) barcodeItemViewFactory).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBarcodeItemViewFactory_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewFactory_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setBarcodeItemViewFactory_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewFactory_, __args);
 		}
 
 		/// <summary>
@@ -229,13 +229,13 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		static void n_SetBarcodeItemViewPositionHandler_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewPositionHandler_ (IntPtr jnienv, IntPtr native__this, IntPtr native_positionHandler)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScanCountSelectionOverlayController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var positionHandler = (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewPositionHandler?) global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewPositionHandler> (native_positionHandler, JniHandleOwnership.DoNotTransfer);
+			var positionHandler = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewPositionHandler> (native_positionHandler, JniHandleOwnership.DoNotTransfer);
 			__this.SetBarcodeItemViewPositionHandler (positionHandler);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_setBarcodeItemViewPositionHandler_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewPositionHandler_;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setBarcodeItemViewPositionHandler' and count(parameter)=1 and parameter[1][@type='io.lorvovo.sdk.barcode.ui.BarcodePolygonsStaticView.BarcodeItemViewPositionHandler']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setBarcodeItemViewPositionHandler' and count(parameter)=1 and parameter[1][@type='io.lorvovo.sdk.barcode.ui.BarcodePolygonsStaticView.BarcodeItemViewPositionHandler']]"
 		[Register ("setBarcodeItemViewPositionHandler", "(Lio/lorvovo/sdk/barcode/ui/BarcodePolygonsStaticView$BarcodeItemViewPositionHandler;)V", "GetSetBarcodeItemViewPositionHandler_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewPositionHandler_Handler")]
 		public unsafe void SetBarcodeItemViewPositionHandler (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsStaticView.IBarcodeItemViewPositionHandler? positionHandler)
 		{
@@ -243,7 +243,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setBarcodeItemViewPositionHandler_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewPositionHandler_ = JNIEnv.GetMethodID (class_ref, "setBarcodeItemViewPositionHandler", "(Lio/lorvovo/sdk/barcode/ui/BarcodePolygonsStaticView$BarcodeItemViewPositionHandler;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue ((positionHandler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) positionHandler).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBarcodeItemViewPositionHandler_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewPositionHandler_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setBarcodeItemViewPositionHandler_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsStaticView_BarcodeItemViewPositionHandler_, __args);
 		}
 
 		/// <summary>
@@ -270,7 +270,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 #pragma warning restore 0169
 
 		IntPtr id_setPolygonColor_I;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setPolygonColor' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setPolygonColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setPolygonColor", "(I)V", "GetSetPolygonColor_IHandler")]
 		public unsafe void SetPolygonColor (int color)
 		{
@@ -281,7 +281,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 			// 0xFFFF0000 is above int.MaxValue, so it needs an unchecked cast and arrives as
 			// -65536.
 			__args [0] = new JValue (color);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPolygonColor_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setPolygonColor_I, __args);
 		}
 
 		static Delegate? cb_setPolygonCornerRadius_I;
@@ -301,7 +301,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 #pragma warning restore 0169
 
 		IntPtr id_setPolygonCornerRadius_I;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setPolygonCornerRadius' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setPolygonCornerRadius' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setPolygonCornerRadius", "(I)V", "GetSetPolygonCornerRadius_IHandler")]
 		public unsafe void SetPolygonCornerRadius (int radius)
 		{
@@ -310,7 +310,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 			JValue* __args = stackalloc JValue [1];
 			// No range check here: zero or negative radii reach the Java side unchanged.
 			__args [0] = new JValue (radius);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPolygonCornerRadius_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setPolygonCornerRadius_I, __args);
 		}
 
 		static Delegate? cb_setPolygonDeclinedColor_I;
@@ -332,7 +332,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 #pragma warning restore 0169
 
 		IntPtr id_setPolygonDeclinedColor_I;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setPolygonDeclinedColor' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setPolygonDeclinedColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setPolygonDeclinedColor", "(I)V", "GetSetPolygonDeclinedColor_IHandler")]
 		public unsafe void SetPolygonDeclinedColor (int color)
 		{
@@ -341,7 +341,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 			JValue* __args = stackalloc JValue [1];
 			// Passed the same way as SetPolygonColor: the raw int, bit for bit.
 			__args [0] = new JValue (color);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPolygonDeclinedColor_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setPolygonDeclinedColor_I, __args);
 		}
 
 		static Delegate? cb_setPolygonPolygonEnabled_Z;
@@ -367,7 +367,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 #pragma warning restore 0169
 
 		IntPtr id_setPolygonPolygonEnabled_Z;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setPolygonPolygonEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setPolygonPolygonEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("setPolygonPolygonEnabled", "(Z)V", "GetSetPolygonPolygonEnabled_ZHandler")]
 		public unsafe void SetPolygonPolygonEnabled (bool enabled)
 		{
@@ -376,7 +376,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 			JValue* __args = stackalloc JValue [1];
 			// The JValue carries the value as a JNI boolean, either true or false.
 			__args [0] = new JValue (enabled);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPolygonPolygonEnabled_Z, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setPolygonPolygonEnabled_Z, __args);
 		}
 
 		static Delegate? cb_setPolygonStrokeWidth_I;
@@ -396,7 +396,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 #pragma warning restore 0169
 
 		IntPtr id_setPolygonStrokeWidth_I;
-		// Metadata.xml XPath interface reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setPolygonStrokeWidth' and count(parameter)=1 and parameter[1][@type='int']]"
+		// Metadata.xml XPath method reference: path="/api/package[@name='io.lorvovo.sdk.barcode.ui']/interface[@name='IBarcodeScanCountSelectionOverlayController']/method[@name='setPolygonStrokeWidth' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("setPolygonStrokeWidth", "(I)V", "GetSetPolygonStrokeWidth_IHandler")]
 		public unsafe void SetPolygonStrokeWidth (int width)
 		{
@@ -406,7 +406,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 			JValue* __args = stackalloc JValue [1];
 			// The width is not checked here either; whatever int is given reaches Java as is.
 			__args [0] = new JValue (width);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPolygonStrokeWidth_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setPolygonStrokeWidth_I, __args);
 		}
 
 	}

@@ -56,7 +56,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 
 		public IBarcodeScanCountViewControllerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -84,7 +84,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		{
 			if (id_clearCountedBarcodes == IntPtr.Zero)
 				id_clearCountedBarcodes = JNIEnv.GetMethodID (class_ref, "clearCountedBarcodes", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_clearCountedBarcodes);
+			JNIEnv.CallVoidMethod (Handle, id_clearCountedBarcodes);
 		}
 
 		static Delegate? cb_continueScanning;
@@ -110,7 +110,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		{
 			if (id_continueScanning == IntPtr.Zero)
 				id_continueScanning = JNIEnv.GetMethodID (class_ref, "continueScanning", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_continueScanning);
+			JNIEnv.CallVoidMethod (Handle, id_continueScanning);
 		}
 
 		static Delegate? cb_scanAndCount;
@@ -136,7 +136,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		{
 			if (id_scanAndCount == IntPtr.Zero)
 				id_scanAndCount = JNIEnv.GetMethodID (class_ref, "scanAndCount", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_scanAndCount);
+			JNIEnv.CallVoidMethod (Handle, id_scanAndCount);
 		}
 
 		static Delegate? cb_setCaptureMode_Lio_lorvovo_sdk_barcode_ui_CaptureMode_;
@@ -151,7 +151,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		static void n_SetCaptureMode_Lio_lorvovo_sdk_barcode_ui_CaptureMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mode)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScanCountViewController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var mode = (global::IO.Lorvovo.Sdk.Barcode.UI.CaptureMode?) global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.CaptureMode> (native_mode, JniHandleOwnership.DoNotTransfer);
+			var mode = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.CaptureMode> (native_mode, JniHandleOwnership.DoNotTransfer);
 			__this.SetCaptureMode (mode);
 		}
 #pragma warning restore 0169
@@ -165,7 +165,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setCaptureMode_Lio_lorvovo_sdk_barcode_ui_CaptureMode_ = JNIEnv.GetMethodID (class_ref, "setCaptureMode", "(Lio/lorvovo/sdk/barcode/ui/CaptureMode;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue ((mode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mode).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCaptureMode_Lio_lorvovo_sdk_barcode_ui_CaptureMode_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setCaptureMode_Lio_lorvovo_sdk_barcode_ui_CaptureMode_, __args);
 		}
 
 		static Delegate? cb_continuousFocus;
@@ -191,7 +191,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		{
 			if (id_continuousFocus == IntPtr.Zero)
 				id_continuousFocus = JNIEnv.GetMethodID (class_ref, "continuousFocus", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_continuousFocus);
+			JNIEnv.CallVoidMethod (Handle, id_continuousFocus);
 		}
 
 		static Delegate? cb_restartPreview;
@@ -217,7 +217,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		{
 			if (id_restartPreview == IntPtr.Zero)
 				id_restartPreview = JNIEnv.GetMethodID (class_ref, "restartPreview", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_restartPreview);
+			JNIEnv.CallVoidMethod (Handle, id_restartPreview);
 		}
 
 		static Delegate? cb_startPreview;
@@ -243,7 +243,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		{
 			if (id_startPreview == IntPtr.Zero)
 				id_startPreview = JNIEnv.GetMethodID (class_ref, "startPreview", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_startPreview);
+			JNIEnv.CallVoidMethod (Handle, id_startPreview);
 		}
 
 		static Delegate? cb_stopPreview;
@@ -269,7 +269,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		{
 			if (id_stopPreview == IntPtr.Zero)
 				id_stopPreview = JNIEnv.GetMethodID (class_ref, "stopPreview", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_stopPreview);
+			JNIEnv.CallVoidMethod (Handle, id_stopPreview);
 		}
 
 		static Delegate? cb_takePicture_Z;
@@ -297,7 +297,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_takePicture_Z = JNIEnv.GetMethodID (class_ref, "takePicture", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (acquireFocus);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_takePicture_Z, __args);
+			JNIEnv.CallVoidMethod (Handle, id_takePicture_Z, __args);
 		}
 
 		static Delegate? cb_useFlash_Z;
@@ -325,7 +325,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_useFlash_Z = JNIEnv.GetMethodID (class_ref, "useFlash", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (flash);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_useFlash_Z, __args);
+			JNIEnv.CallVoidMethod (Handle, id_useFlash_Z, __args);
 		}
 	}
 }

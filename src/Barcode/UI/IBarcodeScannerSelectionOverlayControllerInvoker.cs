@@ -56,7 +56,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 
 		public IBarcodeScannerSelectionOverlayControllerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -73,7 +73,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		static void n_SetBarcodeHighlightedDelegate_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeHighlightDelegate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegate)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScannerSelectionOverlayController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var @delegate = (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeHighlightDelegate?) global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeHighlightDelegate> (native_delegate, JniHandleOwnership.DoNotTransfer);
+			var @delegate = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeHighlightDelegate> (native_delegate, JniHandleOwnership.DoNotTransfer);
 			__this.SetBarcodeHighlightedDelegate (@delegate);
 		}
 #pragma warning restore 0169
@@ -87,7 +87,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setBarcodeHighlightedDelegate_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeHighlightDelegate_ = JNIEnv.GetMethodID (class_ref, "setBarcodeHighlightedDelegate", "(Lio/lorvovo/sdk/barcode/ui/BarcodePolygonsView$BarcodeHighlightDelegate;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue ((@delegate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) @delegate).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBarcodeHighlightedDelegate_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeHighlightDelegate_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setBarcodeHighlightedDelegate_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeHighlightDelegate_, __args);
 		}
 
 		static Delegate? cb_setBarcodeItemViewBinder_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewBinder_;
@@ -102,7 +102,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		static void n_SetBarcodeItemViewBinder_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewBinder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_binder)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScannerSelectionOverlayController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var binder = (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeItemViewBinder?) global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeItemViewBinder> (native_binder, JniHandleOwnership.DoNotTransfer);
+			var binder = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeItemViewBinder> (native_binder, JniHandleOwnership.DoNotTransfer);
 			__this.SetBarcodeItemViewBinder (binder);
 		}
 #pragma warning restore 0169
@@ -116,7 +116,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setBarcodeItemViewBinder_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewBinder_ = JNIEnv.GetMethodID (class_ref, "setBarcodeItemViewBinder", "(Lio/lorvovo/sdk/barcode/ui/BarcodePolygonsView$BarcodeItemViewBinder;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue ((binder == null) ? IntPtr.Zero : ((global::Java.Lang.Object) binder).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBarcodeItemViewBinder_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewBinder_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setBarcodeItemViewBinder_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewBinder_, __args);
 		}
 
 		static Delegate? cb_setBarcodeItemViewFactory_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewFactory_;
@@ -131,7 +131,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		static void n_SetBarcodeItemViewFactory_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewFactory_ (IntPtr jnienv, IntPtr native__this, IntPtr native_barcodeItemViewFactory)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScannerSelectionOverlayController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var barcodeItemViewFactory = (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeItemViewFactory?) global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeItemViewFactory> (native_barcodeItemViewFactory, JniHandleOwnership.DoNotTransfer);
+			var barcodeItemViewFactory = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeItemViewFactory> (native_barcodeItemViewFactory, JniHandleOwnership.DoNotTransfer);
 			__this.SetBarcodeItemViewFactory (barcodeItemViewFactory);
 		}
 #pragma warning restore 0169
@@ -145,7 +145,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setBarcodeItemViewFactory_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewFactory_ = JNIEnv.GetMethodID (class_ref, "setBarcodeItemViewFactory", "(Lio/lorvovo/sdk/barcode/ui/BarcodePolygonsView$BarcodeItemViewFactory;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue ((barcodeItemViewFactory == null) ? IntPtr.Zero : ((global::Java.Lang.Object) barcodeItemViewFactory).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBarcodeItemViewFactory_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewFactory_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setBarcodeItemViewFactory_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewFactory_, __args);
 		}
 
 		static Delegate? cb_setBarcodeItemViewPositionHandler_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewPositionHandler_;
@@ -160,7 +160,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		static void n_SetBarcodeItemViewPositionHandler_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewPositionHandler_ (IntPtr jnienv, IntPtr native__this, IntPtr native_positionHandler)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScannerSelectionOverlayController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var positionHandler = (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeItemViewPositionHandler?) global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeItemViewPositionHandler> (native_positionHandler, JniHandleOwnership.DoNotTransfer);
+			var positionHandler = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodePolygonsView.IBarcodeItemViewPositionHandler> (native_positionHandler, JniHandleOwnership.DoNotTransfer);
 			__this.SetBarcodeItemViewPositionHandler (positionHandler);
 		}
 #pragma warning restore 0169
@@ -174,7 +174,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setBarcodeItemViewPositionHandler_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewPositionHandler_ = JNIEnv.GetMethodID (class_ref, "setBarcodeItemViewPositionHandler", "(Lio/lorvovo/sdk/barcode/ui/BarcodePolygonsView$BarcodeItemViewPositionHandler;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue ((positionHandler == null) ? IntPtr.Zero : ((global::Java.Lang.Object) positionHandler).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setBarcodeItemViewPositionHandler_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewPositionHandler_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setBarcodeItemViewPositionHandler_Lio_lorvovo_sdk_barcode_ui_BarcodePolygonsView_BarcodeItemViewPositionHandler_, __args);
 		}
 
 		static Delegate? cb_setEnabled_Z;
@@ -202,7 +202,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setEnabled_Z = JNIEnv.GetMethodID (class_ref, "setEnabled", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (isVisible);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEnabled_Z, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setEnabled_Z, __args);
 		}
 
 		static Delegate? cb_setPolygonColor_I;
@@ -230,7 +230,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setPolygonColor_I = JNIEnv.GetMethodID (class_ref, "setPolygonColor", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (color);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPolygonColor_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setPolygonColor_I, __args);
 		}
 
 		static Delegate? cb_setPolygonCornerRadius_I;
@@ -258,7 +258,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setPolygonCornerRadius_I = JNIEnv.GetMethodID (class_ref, "setPolygonCornerRadius", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (radius);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPolygonCornerRadius_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setPolygonCornerRadius_I, __args);
 		}
 
 		static Delegate? cb_setPolygonHighlightedColor_I;
@@ -286,7 +286,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setPolygonHighlightedColor_I = JNIEnv.GetMethodID (class_ref, "setPolygonHighlightedColor", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (color);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPolygonHighlightedColor_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setPolygonHighlightedColor_I, __args);
 		}
 
 		static Delegate? cb_setPolygonStrokeWidth_I;
@@ -314,7 +314,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setPolygonStrokeWidth_I = JNIEnv.GetMethodID (class_ref, "setPolygonStrokeWidth", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (width);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPolygonStrokeWidth_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setPolygonStrokeWidth_I, __args);
 		}
 
 		static Delegate? cb_setTextColor_I;
@@ -342,7 +342,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setTextColor_I = JNIEnv.GetMethodID (class_ref, "setTextColor", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (color);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTextColor_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setTextColor_I, __args);
 		}
 
 		static Delegate? cb_setTextContainerColor_I;
@@ -370,7 +370,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setTextContainerColor_I = JNIEnv.GetMethodID (class_ref, "setTextContainerColor", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (color);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTextContainerColor_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setTextContainerColor_I, __args);
 		}
 
 		static Delegate? cb_setTextContainerHighlightedColor_I;
@@ -398,7 +398,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setTextContainerHighlightedColor_I = JNIEnv.GetMethodID (class_ref, "setTextContainerHighlightedColor", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (color);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTextContainerHighlightedColor_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setTextContainerHighlightedColor_I, __args);
 		}
 
 		static Delegate? cb_setTextFormat_Lio_lorvovo_sdk_barcode_ui_BarcodeOverlayTextFormat_;
@@ -413,7 +413,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 		static void n_SetTextFormat_Lio_lorvovo_sdk_barcode_ui_BarcodeOverlayTextFormat_ (IntPtr jnienv, IntPtr native__this, IntPtr native_format)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.IBarcodeScannerSelectionOverlayController> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var format = (global::IO.Lorvovo.Sdk.Barcode.UI.BarcodeOverlayTextFormat?) global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodeOverlayTextFormat> (native_format, JniHandleOwnership.DoNotTransfer);
+			var format = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Barcode.UI.BarcodeOverlayTextFormat> (native_format, JniHandleOwnership.DoNotTransfer);
 			__this.SetTextFormat (format);
 		}
 #pragma warning restore 0169
@@ -427,7 +427,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setTextFormat_Lio_lorvovo_sdk_barcode_ui_BarcodeOverlayTextFormat_ = JNIEnv.GetMethodID (class_ref, "setTextFormat", "(Lio/lorvovo/sdk/barcode/ui/BarcodeOverlayTextFormat;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue ((format == null) ? IntPtr.Zero : ((global::Java.Lang.Object) format).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTextFormat_Lio_lorvovo_sdk_barcode_ui_BarcodeOverlayTextFormat_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setTextFormat_Lio_lorvovo_sdk_barcode_ui_BarcodeOverlayTextFormat_, __args);
 		}
 
 		static Delegate? cb_setTextHighlightedColor_I;
@@ -455,7 +455,7 @@ namespace IO.Lorvovo.Sdk.Barcode.UI
 				id_setTextHighlightedColor_I = JNIEnv.GetMethodID (class_ref, "setTextHighlightedColor", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (color);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setTextHighlightedColor_I, __args);
+			JNIEnv.CallVoidMethod (Handle, id_setTextHighlightedColor_I, __args);
 		}
 	}
 }

@@ -73,9 +73,9 @@ namespace IO.Lorvovo.Sdk.Ocr.Process {
 		{
 			// GetObjectClass gives a local reference; it is promoted to a global one and the local
 			// is dropped so it survives past this call.
-			IntPtr class_ref = JNIEnv.GetObjectClass (Handle);
-			this.class_ref = JNIEnv.NewGlobalRef (class_ref);
-			JNIEnv.DeleteLocalRef (class_ref);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		static Delegate? cb_recognize;

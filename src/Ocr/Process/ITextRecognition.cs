@@ -17,7 +17,7 @@ namespace IO.Lorvovo.Sdk.Ocr.Process
 		/// duplicate entries collapse to one.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute("onBitmap", "(Landroid/graphics/Bitmap;Ljava/util/Set;)Lio/lorvovo/sdk/ocr/process/TextRecognizer;", "GetOnBitmap_Landroid_graphics_Bitmap_Ljava_util_Set_Handler:IO.Lorvovo.Sdk.Ocr.Process.ITextRecognitionInvoker, DocumentSDK.Droid")]
-		global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer OnBitmap(global::Android.Graphics.Bitmap p0, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language> p1);
+		global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer OnBitmap(global::Android.Graphics.Bitmap bitmap, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language> languages);
 
 		/// <summary>
 		/// Two withPDF overloads differ only in taking image URIs plus a flag or pages; the JNI
@@ -25,27 +25,26 @@ namespace IO.Lorvovo.Sdk.Ocr.Process
 		/// parameter list.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute("withPDF", "(Lio/lorvovo/sdk/entity/Document;Ljava/util/List;ZLjava/util/Set;)Lio/lorvovo/sdk/ocr/process/TextRecognizer;", "GetWithPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_ZLjava_util_Set_Handler:IO.Lorvovo.Sdk.Ocr.Process.ITextRecognitionInvoker, DocumentSDK.Droid")]
-		global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer WithPDF(global::IO.Lorvovo.Sdk.Entity.Document p0, global::System.Collections.Generic.IList<global::Android.Net.Uri> p1, bool p2, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language> p3);
+		global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer WithPDF(global::IO.Lorvovo.Sdk.Entity.Document document, global::System.Collections.Generic.IList<global::Android.Net.Uri> uris, bool sourceFilesEncrypted, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language> languages);
 
 		/// <summary>
 		/// Page-based variant with no boolean flag; its signature has no Z, unlike the URI overload
 		/// above.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute("withPDF", "(Lio/lorvovo/sdk/entity/Document;Ljava/util/List;Ljava/util/Set;)Lio/lorvovo/sdk/ocr/process/TextRecognizer;", "GetWithPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_Ljava_util_Set_Handler:IO.Lorvovo.Sdk.Ocr.Process.ITextRecognitionInvoker, DocumentSDK.Droid")]
-		global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer WithPDF(global::IO.Lorvovo.Sdk.Entity.Document p0, global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page> p1, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language> p2);
+		global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer WithPDF(global::IO.Lorvovo.Sdk.Entity.Document document, global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page> pages, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language> languages);
 
 		/// <summary>
 		/// Same split as withPDF, but the recognizer returned is not tied to a Document.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute("withoutPDF", "(Ljava/util/List;ZLjava/util/Set;)Lio/lorvovo/sdk/ocr/process/TextRecognizer;", "GetWithoutPDF_Ljava_util_List_ZLjava_util_Set_Handler:IO.Lorvovo.Sdk.Ocr.Process.ITextRecognitionInvoker, DocumentSDK.Droid")]
-		global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer WithoutPDF(global::System.Collections.Generic.IList<global::Android.Net.Uri> p0, bool p1, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language> p2);
+		global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer WithoutPDF(global::System.Collections.Generic.IList<global::Android.Net.Uri> uris, bool sourceFilesEncrypted, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language> languages);
 
 		/// <summary>
-		/// Overloads are told apart only by element type, so passing a list of the wrong element
-		/// type selects the other method.
+		/// Page-based variant with no boolean flag, like the page overload of withPDF.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute("withoutPDF", "(Ljava/util/List;Ljava/util/Set;)Lio/lorvovo/sdk/ocr/process/TextRecognizer;", "GetWithoutPDF_Ljava_util_List_Ljava_util_Set_Handler:IO.Lorvovo.Sdk.Ocr.Process.ITextRecognitionInvoker, DocumentSDK.Droid")]
-		global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer WithoutPDF(global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page> p0, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language> p1);
+		global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer WithoutPDF(global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page> pages, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language> languages);
 
 	}
 }

@@ -82,32 +82,31 @@ namespace IO.Lorvovo.Sdk.Ocr.Process {
 		/// to the caller, hence DoNotTransfer, and the result is returned as a new local reference
 		/// for Java to own.
 		/// </summary>
-		static IntPtr n_OnBitmap_Landroid_graphics_Bitmap_Ljava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_OnBitmap_Landroid_graphics_Bitmap_Ljava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_bitmap, IntPtr native_languages)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Ocr.Process.ITextRecognition> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.ToLocalJniHandle (__this.OnBitmap (p0, p1));
-			return __ret;
+			var bitmap = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_bitmap, JniHandleOwnership.DoNotTransfer);
+			var languages = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.FromJniHandle (native_languages, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.OnBitmap (bitmap, languages));
 		}
 
 		IntPtr id_onBitmap_Landroid_graphics_Bitmap_Ljava_util_Set_;
-		public unsafe global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer? OnBitmap (global::Android.Graphics.Bitmap? p0, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language>? p1)
+		public unsafe global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer? OnBitmap (global::Android.Graphics.Bitmap? bitmap, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language>? languages)
 		{
 			// The method ID is looked up once per instance and cached; a zero value means it has
 			// not been resolved yet.
 			if (id_onBitmap_Landroid_graphics_Bitmap_Ljava_util_Set_ == IntPtr.Zero)
 				id_onBitmap_Landroid_graphics_Bitmap_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "onBitmap", "(Landroid/graphics/Bitmap;Ljava/util/Set;)Lio/lorvovo/sdk/ocr/process/TextRecognizer;");
-			IntPtr native_p1 = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.ToLocalJniHandle (p1);
+			IntPtr native_languages = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.ToLocalJniHandle (languages);
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (native_p1);
+			__args [0] = new JValue (bitmap);
+			__args [1] = new JValue (native_languages);
 			// TransferLocalRef hands the returned local reference to the managed wrapper, which
 			// then releases it; deleting it here as well would free it twice.
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer> (JNIEnv.CallObjectMethod  (Handle, id_onBitmap_Landroid_graphics_Bitmap_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef)!;
 			// The set was converted into a fresh local reference, owned by this method, so it must
 			// be deleted after the call or each call leaks a local reference.
-			JNIEnv.DeleteLocalRef (native_p1);
+			JNIEnv.DeleteLocalRef (native_languages);
 			return __rm;
 		}
 
@@ -123,14 +122,13 @@ namespace IO.Lorvovo.Sdk.Ocr.Process {
 		/// Java passes the bool as a primitive, so it arrives unwrapped while the other parameters
 		/// are wrapped from their handles.
 		/// </summary>
-		static IntPtr n_WithPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_ZLjava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, bool p2, IntPtr native_p3)
+		static IntPtr n_WithPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_ZLjava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_document, IntPtr native_uris, bool sourceFilesEncrypted, IntPtr native_languages)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Ocr.Process.ITextRecognition> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Entity.Document> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Android.Runtime.JavaList<global::Android.Net.Uri>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			var p3 = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.FromJniHandle (native_p3, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.ToLocalJniHandle (__this.WithPDF (p0, p1, p2, p3));
-			return __ret;
+			var document = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Entity.Document> (native_document, JniHandleOwnership.DoNotTransfer);
+			var uris = global::Android.Runtime.JavaList<global::Android.Net.Uri>.FromJniHandle (native_uris, JniHandleOwnership.DoNotTransfer)!;
+			var languages = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.FromJniHandle (native_languages, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.WithPDF (document, uris, sourceFilesEncrypted, languages));
 		}
 
 		IntPtr id_withPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_ZLjava_util_Set_;
@@ -138,22 +136,22 @@ namespace IO.Lorvovo.Sdk.Ocr.Process {
 		/// Overload taking URIs and a bool flag. The JNI signature string must match the Java
 		/// method exactly, since withPDF is overloaded and the descriptor alone picks the target.
 		/// </summary>
-		public unsafe global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer? WithPDF (global::IO.Lorvovo.Sdk.Entity.Document? p0, global::System.Collections.Generic.IList<global::Android.Net.Uri>? p1, bool p2, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language>? p3)
+		public unsafe global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer? WithPDF (global::IO.Lorvovo.Sdk.Entity.Document? document, global::System.Collections.Generic.IList<global::Android.Net.Uri>? uris, bool sourceFilesEncrypted, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language>? languages)
 		{
 			if (id_withPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_ZLjava_util_Set_ == IntPtr.Zero)
 				id_withPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_ZLjava_util_Set_ = JNIEnv.GetMethodID (class_ref, "withPDF", "(Lio/lorvovo/sdk/entity/Document;Ljava/util/List;ZLjava/util/Set;)Lio/lorvovo/sdk/ocr/process/TextRecognizer;");
 			// Both collections are converted to Java local references before the call and deleted
 			// afterwards; the bool and the Document are passed directly in JValue.
-			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Android.Net.Uri>.ToLocalJniHandle (p1);
-			IntPtr native_p3 = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.ToLocalJniHandle (p3);
+			IntPtr native_uris = global::Android.Runtime.JavaList<global::Android.Net.Uri>.ToLocalJniHandle (uris);
+			IntPtr native_languages = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.ToLocalJniHandle (languages);
 			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (native_p1);
-			__args [2] = new JValue (p2);
-			__args [3] = new JValue (native_p3);
+			__args [0] = new JValue (document);
+			__args [1] = new JValue (native_uris);
+			__args [2] = new JValue (sourceFilesEncrypted);
+			__args [3] = new JValue (native_languages);
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer> (JNIEnv.CallObjectMethod  (Handle, id_withPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_ZLjava_util_Set_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p3);
+			JNIEnv.DeleteLocalRef (native_uris);
+			JNIEnv.DeleteLocalRef (native_languages);
 			return __rm;
 		}
 
@@ -165,14 +163,13 @@ namespace IO.Lorvovo.Sdk.Ocr.Process {
 			return cb_withPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_Ljava_util_Set_;
 		}
 
-		static IntPtr n_WithPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_Ljava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		static IntPtr n_WithPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_Ljava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_document, IntPtr native_pages, IntPtr native_languages)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Ocr.Process.ITextRecognition> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Entity.Document> (native_p0, JniHandleOwnership.DoNotTransfer);
-			var p1 = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.Page>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			var p2 = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.ToLocalJniHandle (__this.WithPDF (p0, p1, p2));
-			return __ret;
+			var document = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Entity.Document> (native_document, JniHandleOwnership.DoNotTransfer);
+			var pages = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.Page>.FromJniHandle (native_pages, JniHandleOwnership.DoNotTransfer)!;
+			var languages = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.FromJniHandle (native_languages, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.WithPDF (document, pages, languages));
 		}
 
 		IntPtr id_withPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_Ljava_util_Set_;
@@ -180,19 +177,19 @@ namespace IO.Lorvovo.Sdk.Ocr.Process {
 		/// Overload taking persisted pages instead of URIs, with no bool flag; it resolves to a
 		/// different Java method ID than the URI overload.
 		/// </summary>
-		public unsafe global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer? WithPDF (global::IO.Lorvovo.Sdk.Entity.Document? p0, global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page>? p1, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language>? p2)
+		public unsafe global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer? WithPDF (global::IO.Lorvovo.Sdk.Entity.Document? document, global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page>? pages, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language>? languages)
 		{
 			if (id_withPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_Ljava_util_Set_ == IntPtr.Zero)
 				id_withPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "withPDF", "(Lio/lorvovo/sdk/entity/Document;Ljava/util/List;Ljava/util/Set;)Lio/lorvovo/sdk/ocr/process/TextRecognizer;");
-			IntPtr native_p1 = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.Page>.ToLocalJniHandle (p1);
-			IntPtr native_p2 = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.ToLocalJniHandle (p2);
+			IntPtr native_pages = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.Page>.ToLocalJniHandle (pages);
+			IntPtr native_languages = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.ToLocalJniHandle (languages);
 			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (native_p1);
-			__args [2] = new JValue (native_p2);
+			__args [0] = new JValue (document);
+			__args [1] = new JValue (native_pages);
+			__args [2] = new JValue (native_languages);
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer> (JNIEnv.CallObjectMethod  (Handle, id_withPDF_Lio_lorvovo_sdk_entity_Document_Ljava_util_List_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p2);
+			JNIEnv.DeleteLocalRef (native_pages);
+			JNIEnv.DeleteLocalRef (native_languages);
 			return __rm;
 		}
 
@@ -204,13 +201,12 @@ namespace IO.Lorvovo.Sdk.Ocr.Process {
 			return cb_withoutPDF_Ljava_util_List_ZLjava_util_Set_;
 		}
 
-		static IntPtr n_WithoutPDF_Ljava_util_List_ZLjava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1, IntPtr native_p2)
+		static IntPtr n_WithoutPDF_Ljava_util_List_ZLjava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_uris, bool sourceFilesEncrypted, IntPtr native_languages)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Ocr.Process.ITextRecognition> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Android.Runtime.JavaList<global::Android.Net.Uri>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p2 = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.ToLocalJniHandle (__this.WithoutPDF (p0, p1, p2));
-			return __ret;
+			var uris = global::Android.Runtime.JavaList<global::Android.Net.Uri>.FromJniHandle (native_uris, JniHandleOwnership.DoNotTransfer)!;
+			var languages = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.FromJniHandle (native_languages, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.WithoutPDF (uris, sourceFilesEncrypted, languages));
 		}
 
 		IntPtr id_withoutPDF_Ljava_util_List_ZLjava_util_Set_;
@@ -218,19 +214,19 @@ namespace IO.Lorvovo.Sdk.Ocr.Process {
 		/// Variant without PDF output that takes URIs and a bool flag; argument order in __args
 		/// must follow the descriptor (List, boolean, Set).
 		/// </summary>
-		public unsafe global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer? WithoutPDF (global::System.Collections.Generic.IList<global::Android.Net.Uri>? p0, bool p1, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language>? p2)
+		public unsafe global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer? WithoutPDF (global::System.Collections.Generic.IList<global::Android.Net.Uri>? uris, bool sourceFilesEncrypted, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language>? languages)
 		{
 			if (id_withoutPDF_Ljava_util_List_ZLjava_util_Set_ == IntPtr.Zero)
 				id_withoutPDF_Ljava_util_List_ZLjava_util_Set_ = JNIEnv.GetMethodID (class_ref, "withoutPDF", "(Ljava/util/List;ZLjava/util/Set;)Lio/lorvovo/sdk/ocr/process/TextRecognizer;");
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Android.Net.Uri>.ToLocalJniHandle (p0);
-			IntPtr native_p2 = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.ToLocalJniHandle (p2);
+			IntPtr native_uris = global::Android.Runtime.JavaList<global::Android.Net.Uri>.ToLocalJniHandle (uris);
+			IntPtr native_languages = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.ToLocalJniHandle (languages);
 			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (p1);
-			__args [2] = new JValue (native_p2);
+			__args [0] = new JValue (native_uris);
+			__args [1] = new JValue (sourceFilesEncrypted);
+			__args [2] = new JValue (native_languages);
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer> (JNIEnv.CallObjectMethod  (Handle, id_withoutPDF_Ljava_util_List_ZLjava_util_Set_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p2);
+			JNIEnv.DeleteLocalRef (native_uris);
+			JNIEnv.DeleteLocalRef (native_languages);
 			return __rm;
 		}
 
@@ -242,13 +238,12 @@ namespace IO.Lorvovo.Sdk.Ocr.Process {
 			return cb_withoutPDF_Ljava_util_List_Ljava_util_Set_;
 		}
 
-		static IntPtr n_WithoutPDF_Ljava_util_List_Ljava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_WithoutPDF_Ljava_util_List_Ljava_util_Set_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pages, IntPtr native_languages)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Ocr.Process.ITextRecognition> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.Page>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.ToLocalJniHandle (__this.WithoutPDF (p0, p1));
-			return __ret;
+			var pages = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.Page>.FromJniHandle (native_pages, JniHandleOwnership.DoNotTransfer)!;
+			var languages = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.FromJniHandle (native_languages, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.ToLocalJniHandle (__this.WithoutPDF (pages, languages));
 		}
 
 		IntPtr id_withoutPDF_Ljava_util_List_Ljava_util_Set_;
@@ -256,18 +251,18 @@ namespace IO.Lorvovo.Sdk.Ocr.Process {
 		/// Variant without PDF output that takes persisted pages; only two arguments, so the stack
 		/// buffer holds two JValues.
 		/// </summary>
-		public unsafe global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer? WithoutPDF (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page>? p0, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language>? p1)
+		public unsafe global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer? WithoutPDF (global::System.Collections.Generic.IList<global::IO.Lorvovo.Sdk.Persistence.Page>? pages, global::System.Collections.Generic.ICollection<global::IO.Lorvovo.Sdk.Entity.Language>? languages)
 		{
 			if (id_withoutPDF_Ljava_util_List_Ljava_util_Set_ == IntPtr.Zero)
 				id_withoutPDF_Ljava_util_List_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "withoutPDF", "(Ljava/util/List;Ljava/util/Set;)Lio/lorvovo/sdk/ocr/process/TextRecognizer;");
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.Page>.ToLocalJniHandle (p0);
-			IntPtr native_p1 = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.ToLocalJniHandle (p1);
+			IntPtr native_pages = global::Android.Runtime.JavaList<global::IO.Lorvovo.Sdk.Persistence.Page>.ToLocalJniHandle (pages);
+			IntPtr native_languages = global::Android.Runtime.JavaSet<global::IO.Lorvovo.Sdk.Entity.Language>.ToLocalJniHandle (languages);
 			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (native_p0);
-			__args [1] = new JValue (native_p1);
+			__args [0] = new JValue (native_pages);
+			__args [1] = new JValue (native_languages);
 			var __rm = global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.Ocr.Process.TextRecognizer> (JNIEnv.CallObjectMethod  (Handle, id_withoutPDF_Ljava_util_List_Ljava_util_Set_, __args), JniHandleOwnership.TransferLocalRef)!;
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
+			JNIEnv.DeleteLocalRef (native_pages);
+			JNIEnv.DeleteLocalRef (native_languages);
 			return __rm;
 		}
 

@@ -9,26 +9,26 @@ namespace Com.Android.Mms.Exif
 
 		// Metadata.xml XPath interface field reference: path="/api/package[@name='com.android.mms.exif']/interface[@name='IfdId']/field[@name='TYPE_IFD_0']"
 		[Register ("TYPE_IFD_0")]
-		public const int TypeIfd0 = (int) 0;
+		public const int TypeIfd0 = 0;
 
 		// Metadata.xml XPath interface field reference: path="/api/package[@name='com.android.mms.exif']/interface[@name='IfdId']/field[@name='TYPE_IFD_1']"
 		[Register ("TYPE_IFD_1")]
-		public const int TypeIfd1 = (int) 1;
+		public const int TypeIfd1 = 1;
 
 		// Metadata.xml XPath interface field reference: path="/api/package[@name='com.android.mms.exif']/interface[@name='IfdId']/field[@name='TYPE_IFD_COUNT']"
 		[Register ("TYPE_IFD_COUNT")]
-		public const int TypeIfdCount = (int) 5;
+		public const int TypeIfdCount = 5;
 
 		// Metadata.xml XPath interface field reference: path="/api/package[@name='com.android.mms.exif']/interface[@name='IfdId']/field[@name='TYPE_IFD_EXIF']"
 		[Register ("TYPE_IFD_EXIF")]
-		public const int TypeIfdExif = (int) 2;
+		public const int TypeIfdExif = 2;
 
 		// Metadata.xml XPath interface field reference: path="/api/package[@name='com.android.mms.exif']/interface[@name='IfdId']/field[@name='TYPE_IFD_GPS']"
 		[Register ("TYPE_IFD_GPS")]
-		public const int TypeIfdGps = (int) 4;
+		public const int TypeIfdGps = 4;
 
 		// Metadata.xml XPath interface field reference: path="/api/package[@name='com.android.mms.exif']/interface[@name='IfdId']/field[@name='TYPE_IFD_INTEROPERABILITY']"
 		[Register ("TYPE_IFD_INTEROPERABILITY")]
-		public const int TypeIfdInteroperability = (int) 3;
+		public const int TypeIfdInteroperability = 3;
 	}
 }

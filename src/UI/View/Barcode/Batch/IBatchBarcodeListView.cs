@@ -116,7 +116,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Batch {
 			JValue* __args = stackalloc JValue [1];
 			// A null view model is sent to Java as a null reference.
 			__args [0] = new JValue (viewModel == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewModel).Handle);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_attachViewModel_Lio_lorvovo_sdk_ui_view_barcode_batch_IBatchBarcodeListView_ViewModel_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_attachViewModel_Lio_lorvovo_sdk_ui_view_barcode_batch_IBatchBarcodeListView_ViewModel_, __args);
 		}
 #pragma warning restore 0169
 

@@ -1,3 +1,4 @@
+using System;
 using Android.Runtime;
 using Java.Interop;
 
@@ -460,7 +461,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Camera.Configuration
 		/// The Java class reference is held by _members for the life of the process, so the handle
 		/// stays valid without being released here.
 		/// </summary>
-		internal static nint class_ref {
+		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
 			}
@@ -474,7 +475,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Camera.Configuration
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override nint ThresholdClass {
+		protected override IntPtr ThresholdClass {
 			// Java calls land on this Java class, so these members must return this class's own
 			// handle and type, not those of Java.Lang.Enum.
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -490,7 +491,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Camera.Configuration
 		/// This constructor is used only by the runtime when it wraps an existing Java object. The
 		/// transfer flag tells the base class whether to take over the reference or copy it.
 		/// </summary>
-		internal DocumentScannerConfigurationParams (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		internal DocumentScannerConfigurationParams (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		/// <summary>
 		/// Each read makes a JNI call and builds a new .NET string. Cache the result if it is read
@@ -513,7 +514,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Camera.Configuration
 		[Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lio/lorvovo/sdk/ui/view/camera/configuration/DocumentScannerConfigurationParams;", "")]
 		public static unsafe global::IO.Lorvovo.Sdk.UI.View.Camera.Configuration.DocumentScannerConfigurationParams ValueOf (string value)
 		{
-			nint nativeValue = JNIEnv.NewString (value);
+			IntPtr nativeValue = JNIEnv.NewString (value);
 			try {
 				// One argument slot on the stack, so no heap allocation per call. It must stay in
 				// step with the one String parameter in the signature string below.

@@ -40,7 +40,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Edit.Configuration
 		{
 			const string __id = "(Ljava/lang/String;Ljava/lang/String;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_doneButtonAccessibilityText = JNIEnv.NewString (doneButtonAccessibilityText);
@@ -49,7 +49,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Edit.Configuration
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_doneButtonAccessibilityText);
 				__args [1] = new JniArgumentValue (native_cancelButtonAccessibilityText);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

@@ -40,7 +40,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Edit.Configuration.Json
 		{
 			const string __id = "(Lio/lorvovo/sdk/ui/configuration/json/JsonColor;Ljava/lang/String;Ljava/lang/Boolean;Ljava/lang/Double;)V";
 
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			IntPtr native_hintTitle = JNIEnv.NewString (hintTitle);
@@ -50,7 +50,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Edit.Configuration.Json
 				__args [1] = new JniArgumentValue (native_hintTitle);
 				__args [2] = new JniArgumentValue ((rotateButtonHidden == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rotateButtonHidden).Handle);
 				__args [3] = new JniArgumentValue ((polygonLineWidth == null) ? IntPtr.Zero : ((global::Java.Lang.Object) polygonLineWidth).Handle);
-				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 			} finally {

@@ -40,7 +40,7 @@ public final class LorvovoOpticalCharacterRecognizer implements OpticalCharacter
 		return c.getOcrLanguageDataPath();
 	}
 
-	private Set<Language> installed(Set<Language> languages) {
+	private Set<Language> requireInstalled(Set<Language> languages) {
 		Set<Language> missing = new LinkedHashSet<>(languages);
 		missing.removeAll(getInstalledLanguages());
 		if (!missing.isEmpty())
@@ -54,26 +54,26 @@ public final class LorvovoOpticalCharacterRecognizer implements OpticalCharacter
 
 	@Override
 	public OcrResult recognizeTextFromBitmap(Bitmap bitmap, Set<Language> languages) {
-		return b.onBitmap(bitmap, installed(languages)).recognize();
+		return b.onBitmap(bitmap, requireInstalled(languages)).recognize();
 	}
 
 	@Override
 	public OcrResult recognizeTextFromPages(List<Page> pages, Set<Language> languages) {
-		return b.withoutPDF(pages, installed(languages)).recognize();
+		return b.withoutPDF(pages, requireInstalled(languages)).recognize();
 	}
 
 	@Override
 	public OcrResult recognizeTextFromUris(List<Uri> imageFileUris, boolean sourceFilesEncrypted, Set<Language> languages) {
-		return b.withoutPDF(imageFileUris, sourceFilesEncrypted, installed(languages)).recognize();
+		return b.withoutPDF(imageFileUris, sourceFilesEncrypted, requireInstalled(languages)).recognize();
 	}
 
 	@Override
 	public OcrResult recognizeTextWithPdfFromPages(List<Page> pages, PDFPageSize pageSize, Set<Language> languages) {
-		return b.withPDF(newDocument(), pages, installed(languages)).pageSize(pageSize).recognize();
+		return b.withPDF(newDocument(), pages, requireInstalled(languages)).pageSize(pageSize).recognize();
 	}
 
 	@Override
 	public OcrResult recognizeTextWithPdfFromUris(List<Uri> imageFileUris, boolean sourceFilesEncrypted, PDFPageSize pageSize, Set<Language> languages) {
-		return b.withPDF(newDocument(), imageFileUris, sourceFilesEncrypted, installed(languages)).pageSize(pageSize).recognize();
+		return b.withPDF(newDocument(), imageFileUris, sourceFilesEncrypted, requireInstalled(languages)).pageSize(pageSize).recognize();
 	}
 }

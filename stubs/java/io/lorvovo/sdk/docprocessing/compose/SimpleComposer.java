@@ -52,9 +52,9 @@ public final class SimpleComposer implements Composer {
 					images.add(image);
 				}
 			}
-			File pdf = new File(a.getDocumentDir(document.getId()), document.getId() + ".pdf");
-			d.write(pdf(images), pdf);
-			c.put(document.getId(), pdf);
+			File pdfFile = new File(a.getDocumentDir(document.getId()), document.getId() + ".pdf");
+			d.write(pdf(images), pdfFile);
+			c.put(document.getId(), pdfFile);
 		} catch (IOException e) {
 			throw new UncheckedIOException(e);
 		}

@@ -22,7 +22,7 @@ public class PlainFileIOProcessor implements FileIOProcessor {
 
 	@Override
 	public void copyRaw(File source, File destination) throws IOException {
-		parent(destination);
+		withParentDirs(destination);
 		Files.copy(source.toPath(), destination.toPath(), StandardCopyOption.REPLACE_EXISTING);
 	}
 
@@ -33,7 +33,7 @@ public class PlainFileIOProcessor implements FileIOProcessor {
 
 	@Override
 	public OutputStream openFileOutputStream(File destinationFile) throws IOException {
-		return new FileOutputStream(parent(destinationFile));
+		return new FileOutputStream(withParentDirs(destinationFile));
 	}
 
 	@Override
@@ -73,7 +73,7 @@ public class PlainFileIOProcessor implements FileIOProcessor {
 		}
 	}
 
-	private static File parent(File file) {
+	private static File withParentDirs(File file) {
 		File dir = file.getAbsoluteFile().getParentFile();
 		if (dir != null)
 			dir.mkdirs();
