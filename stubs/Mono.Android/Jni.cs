@@ -162,13 +162,13 @@ namespace Android.Runtime
 
 		static readonly ConcurrentDictionary<(IntPtr, string, string, int), IntPtr> ids = new ();
 
-		static IntPtr GetId (int fn, IntPtr cls, string name, string sig)
+		static IntPtr GetId (int index, IntPtr cls, string name, string sig)
 		{
 			var e = Env;
 			IntPtr r;
 			fixed (byte* n = Utf8z (name))
 			fixed (byte* s = Utf8z (sig))
-				r = ((delegate* unmanaged<IntPtr, IntPtr, byte*, byte*, IntPtr>) Fn (e, fn)) (e, cls, n, s);
+				r = ((delegate* unmanaged<IntPtr, IntPtr, byte*, byte*, IntPtr>) Fn (e, index)) (e, cls, n, s);
 			Check (e);
 			return r;
 		}
@@ -221,27 +221,27 @@ namespace Android.Runtime
 			return r;
 		}
 
-		static long Invoke (IntPtr f, char kind, IntPtr e, IntPtr a, IntPtr b, IntPtr m, JValue* args, bool nonvirtual)
+		static long Invoke (IntPtr f, char kind, IntPtr e, IntPtr target, IntPtr cls, IntPtr method, JValue* args, bool nonvirtual)
 		{
 			if (nonvirtual) {
 				switch (kind) {
-				case 'V': ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, void>) f) (e, a, b, m, args); return 0;
-				case 'F': return BitConverter.SingleToInt32Bits (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, float>) f) (e, a, b, m, args));
-				case 'D': return BitConverter.DoubleToInt64Bits (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, double>) f) (e, a, b, m, args));
-				case 'Z': case 'B': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, byte>) f) (e, a, b, m, args);
-				case 'C': case 'S': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, short>) f) (e, a, b, m, args);
-				case 'I': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, int>) f) (e, a, b, m, args);
-				default: return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, long>) f) (e, a, b, m, args);
+				case 'V': ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, void>) f) (e, target, cls, method, args); return 0;
+				case 'F': return BitConverter.SingleToInt32Bits (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, float>) f) (e, target, cls, method, args));
+				case 'D': return BitConverter.DoubleToInt64Bits (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, double>) f) (e, target, cls, method, args));
+				case 'Z': case 'B': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, byte>) f) (e, target, cls, method, args);
+				case 'C': case 'S': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, short>) f) (e, target, cls, method, args);
+				case 'I': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, int>) f) (e, target, cls, method, args);
+				default: return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, IntPtr, JValue*, long>) f) (e, target, cls, method, args);
 				}
 			}
 			switch (kind) {
-			case 'V': ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) f) (e, a, m, args); return 0;
-			case 'F': return BitConverter.SingleToInt32Bits (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, float>) f) (e, a, m, args));
-			case 'D': return BitConverter.DoubleToInt64Bits (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, double>) f) (e, a, m, args));
-			case 'Z': case 'B': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, byte>) f) (e, a, m, args);
-			case 'C': case 'S': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, short>) f) (e, a, m, args);
-			case 'I': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) f) (e, a, m, args);
-			default: return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, long>) f) (e, a, m, args);
+			case 'V': ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, void>) f) (e, target, method, args); return 0;
+			case 'F': return BitConverter.SingleToInt32Bits (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, float>) f) (e, target, method, args));
+			case 'D': return BitConverter.DoubleToInt64Bits (((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, double>) f) (e, target, method, args));
+			case 'Z': case 'B': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, byte>) f) (e, target, method, args);
+			case 'C': case 'S': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, short>) f) (e, target, method, args);
+			case 'I': return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, int>) f) (e, target, method, args);
+			default: return ((delegate* unmanaged<IntPtr, IntPtr, IntPtr, JValue*, long>) f) (e, target, method, args);
 			}
 		}
 

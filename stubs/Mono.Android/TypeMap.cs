@@ -254,8 +254,7 @@ namespace Android.Runtime
 					return BitConverter.Int64BitsToDouble (TypeMap.CallPrimitive ('D', handle, "java/lang/Number", "doubleValue", "()D"));
 				if (target.IsArray)
 					return JNIEnv.GetArray (handle, JniHandleOwnership.DoNotTransfer, target.GetElementType ()!);
-				var r = TypeMap.GetObject (handle, JniHandleOwnership.DoNotTransfer, target);
-				return r;
+				return TypeMap.GetObject (handle, JniHandleOwnership.DoNotTransfer, target);
 			} finally {
 				JNIEnv.DeleteRef (handle, transfer);
 			}
