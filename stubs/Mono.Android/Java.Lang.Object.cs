@@ -7,10 +7,8 @@ using Java.Interop;
 
 namespace Java.Lang
 {
-	public interface IObject : IJavaObject, IJavaPeerable { }
-
 	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
-	public partial class Object : IObject, IDisposable
+	public partial class Object : IJavaObject, IJavaPeerable, IDisposable
 	{
 		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
 

@@ -102,14 +102,14 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Batch
 			try {
 				// Arguments live on the stack only for this call; the Java side must not keep the
 				// array.
-				JniArgumentValue* __p0 = stackalloc JniArgumentValue [2];
-				__p0 [0] = new JniArgumentValue (resultCode);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue (resultCode);
 				// A null Intent goes to Java as a null reference; what the Java code does with it
 				// is its own business.
-				__p0 [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+				__args [1] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
 				// Passes the result code and data as delivered to the activity result callback, so
 				// the Java side can build the outcome.
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __p0);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.UI.View.Barcode.Batch.BatchBarcodeScannerActivity.BatchBarcodeScannerActivityResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the managed Intent alive until the Java call returns, so its handle cannot
@@ -126,11 +126,11 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Batch
 			// returned.
 			const string __id = "forceClose.(Landroid/content/Context;Z)V";
 			try {
-				JniArgumentValue* __p0 = stackalloc JniArgumentValue [2];
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				// A null context is passed on as a null reference rather than refused here.
-				__p0 [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				__p0 [1] = new JniArgumentValue (keepResult);
-				_members.StaticMethods.InvokeVoidMethod (__id, __p0);
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue (keepResult);
+				_members.StaticMethods.InvokeVoidMethod (__id, __args);
 			} finally {
 				// Holds the context peer alive until the native call has finished with its handle.
 				GC.KeepAlive (context);
@@ -155,15 +155,15 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Batch
 			// match this signature.
 			const string __id = "newIntent.(Landroid/content/Context;Lio/lorvovo/sdk/ui/view/barcode/batch/configuration/BatchBarcodeScannerConfiguration;Ljava/lang/Class;)Landroid/content/Intent;";
 			try {
-				JniArgumentValue* __p0 = stackalloc JniArgumentValue [3];
-				__p0 [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
-				__p0 [1] = new JniArgumentValue ((scannerConfiguration == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scannerConfiguration).Handle);
+				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((scannerConfiguration == null) ? IntPtr.Zero : ((global::Java.Lang.Object) scannerConfiguration).Handle);
 				// A null mapper class is passed on as a null reference and not replaced by a
 				// default.
-				__p0 [2] = new JniArgumentValue ((formattedDataMapper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) formattedDataMapper).Handle);
+				__args [2] = new JniArgumentValue ((formattedDataMapper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) formattedDataMapper).Handle);
 				// Returns a new Intent built on the Java side; this wrapper adds no extras of its
 				// own.
-				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __p0);
+				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Each argument is kept alive until after the call so none of their handles can be
@@ -227,18 +227,18 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Batch
 					return;
 
 				try {
-					JniArgumentValue* __p0 = stackalloc JniArgumentValue [2];
+					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 					// A null configuration is sent as a null reference; no check on the managed
 					// side stops it.
-					__p0 [0] = new JniArgumentValue ((configuration == null) ? IntPtr.Zero : configuration.Handle);
-					__p0 [1] = new JniArgumentValue ((formattedDataMapper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) formattedDataMapper).Handle);
+					__args [0] = new JniArgumentValue ((configuration == null) ? IntPtr.Zero : configuration.Handle);
+					__args [1] = new JniArgumentValue ((formattedDataMapper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) formattedDataMapper).Handle);
 					// The signature string must be the same in StartCreateInstance and
 					// FinishCreateInstance, or a different constructor gets picked.
-					var __r = _members.InstanceMethods.StartCreateInstance ("(Lio/lorvovo/sdk/ui/view/barcode/batch/configuration/BatchBarcodeScannerConfiguration;Ljava/lang/Class;)V", GetType (), __p0);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(Lio/lorvovo/sdk/ui/view/barcode/batch/configuration/BatchBarcodeScannerConfiguration;Ljava/lang/Class;)V", GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					// The same argument buffer is passed again because the Java constructor runs
 					// in this step.
-					_members.InstanceMethods.FinishCreateInstance ("(Lio/lorvovo/sdk/ui/view/barcode/batch/configuration/BatchBarcodeScannerConfiguration;Ljava/lang/Class;)V", this, __p0);
+					_members.InstanceMethods.FinishCreateInstance ("(Lio/lorvovo/sdk/ui/view/barcode/batch/configuration/BatchBarcodeScannerConfiguration;Ljava/lang/Class;)V", this, __args);
 				} finally {
 					// Both arguments are kept alive until the Java constructor has read their
 					// handles.
@@ -305,12 +305,12 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Batch
 				// object is left unchanged.
 				const string __id = "copy.(Lio/lorvovo/sdk/ui/view/barcode/batch/configuration/BatchBarcodeScannerConfiguration;Ljava/lang/Class;)Lio/lorvovo/sdk/ui/view/barcode/batch/BatchBarcodeScannerActivity$InputParams;";
 				try {
-					JniArgumentValue* __p0 = stackalloc JniArgumentValue [2];
-					__p0 [0] = new JniArgumentValue ((configuration == null) ? IntPtr.Zero : configuration.Handle);
-					__p0 [1] = new JniArgumentValue ((formattedDataMapper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) formattedDataMapper).Handle);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+					__args [0] = new JniArgumentValue ((configuration == null) ? IntPtr.Zero : configuration.Handle);
+					__args [1] = new JniArgumentValue ((formattedDataMapper == null) ? IntPtr.Zero : ((global::Java.Lang.Object) formattedDataMapper).Handle);
 					// Nonvirtual call on this instance; the result is a separate Java object, or
 					// null if Java returns null.
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __p0);
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.UI.View.Barcode.Batch.BatchBarcodeScannerActivity.InputParams> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (configuration);
@@ -374,15 +374,15 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Batch
 				try {
 					// Five slots in constructor order: code, scan result, then the licence, setup
 					// and timeout flags.
-					JniArgumentValue* __p0 = stackalloc JniArgumentValue [5];
-					__p0 [0] = new JniArgumentValue (resultCode);
-					__p0 [1] = new JniArgumentValue ((result == null) ? IntPtr.Zero : ((global::Java.Lang.Object) result).Handle);
-					__p0 [2] = new JniArgumentValue (isLicenseInvalid);
-					__p0 [3] = new JniArgumentValue (sdkIsNotInitialized);
-					__p0 [4] = new JniArgumentValue (isAutoCancelledByTimeout);
-					var __r = _members.InstanceMethods.StartCreateInstance ("(ILio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;ZZZ)V", GetType (), __p0);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+					__args [0] = new JniArgumentValue (resultCode);
+					__args [1] = new JniArgumentValue ((result == null) ? IntPtr.Zero : ((global::Java.Lang.Object) result).Handle);
+					__args [2] = new JniArgumentValue (isLicenseInvalid);
+					__args [3] = new JniArgumentValue (sdkIsNotInitialized);
+					__args [4] = new JniArgumentValue (isAutoCancelledByTimeout);
+					var __r = _members.InstanceMethods.StartCreateInstance ("(ILio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;ZZZ)V", GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
-					_members.InstanceMethods.FinishCreateInstance ("(ILio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;ZZZ)V", this, __p0);
+					_members.InstanceMethods.FinishCreateInstance ("(ILio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;ZZZ)V", this, __args);
 				} finally {
 					// Only the scan result is a managed peer with a handle; the int and bool
 					// values are copied into the buffer and need no keep-alive.
@@ -522,14 +522,14 @@ namespace IO.Lorvovo.Sdk.UI.View.Barcode.Batch
 				// apart only by position.
 				const string __id = "copy.(ILio/lorvovo/sdk/barcode/entity/BarcodeScanningResult;ZZZ)Lio/lorvovo/sdk/ui/view/barcode/batch/BatchBarcodeScannerActivity$Result;";
 				try {
-					JniArgumentValue* __p0 = stackalloc JniArgumentValue [5];
-					__p0 [0] = new JniArgumentValue (resultCode);
-					__p0 [1] = new JniArgumentValue ((result == null) ? IntPtr.Zero : ((global::Java.Lang.Object) result).Handle);
-					__p0 [2] = new JniArgumentValue (isLicenseInvalid);
-					__p0 [3] = new JniArgumentValue (sdkIsNotInitialized);
-					__p0 [4] = new JniArgumentValue (isAutoCancelledByTimeout);
+					JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+					__args [0] = new JniArgumentValue (resultCode);
+					__args [1] = new JniArgumentValue ((result == null) ? IntPtr.Zero : ((global::Java.Lang.Object) result).Handle);
+					__args [2] = new JniArgumentValue (isLicenseInvalid);
+					__args [3] = new JniArgumentValue (sdkIsNotInitialized);
+					__args [4] = new JniArgumentValue (isAutoCancelledByTimeout);
 					// Yields a new Result object; this instance is not changed.
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __p0);
+					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					return global::Java.Lang.Object.GetObject<global::IO.Lorvovo.Sdk.UI.View.Barcode.Batch.BatchBarcodeScannerActivity.BatchBarcodeScannerActivityResult> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The scan result peer is kept alive until Java has read its handle.

@@ -4,7 +4,6 @@ using Android.Content;
 using Android.Runtime;
 using Java.Interop;
 using Java.IO;
-using IJavaObject = Java.Lang.IObject;
 
 namespace IO.Lorvovo.Sdk.UI.View.Edit.Configuration
 {
@@ -390,8 +389,8 @@ namespace IO.Lorvovo.Sdk.UI.View.Edit.Configuration
 			_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 		}
 		/// <summary>
-		/// Must be declared after the members that use it only in the text; static initialisation
-		/// runs before any instance exists, so every property and call above can rely on it.
+		/// Static initialisation runs before any instance exists, so every property and call above
+		/// can rely on it.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("io/lorvovo/sdk/ui/view/edit/configuration/CroppingConfiguration", typeof (CroppingConfiguration));
 		// Metadata.xml XPath class reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.edit.configuration']/class[@name='CroppingConfiguration']/class[@name='WhenMappings']"

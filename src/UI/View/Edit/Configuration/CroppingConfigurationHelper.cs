@@ -3,7 +3,6 @@ using Android.Runtime;
 using Java.Interop;
 using Java.IO;
 using System;
-using IJavaObject = Java.Lang.IObject;
 
 namespace IO.Lorvovo.Sdk.UI.View.Edit.Configuration
 {

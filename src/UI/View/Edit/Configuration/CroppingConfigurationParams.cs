@@ -303,7 +303,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Edit.Configuration
 		{
 		}
 
-		// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.edit.configuration']/class[@name='CroppingConfigurationParams']/field[@name='key']"
+		// Metadata.xml XPath field reference: path="/api/package[@name='io.lorvovo.sdk.ui.view.edit.configuration']/class[@name='CroppingConfigurationParams']/method[@name='getKey' and count(parameter)=0]"
 		public unsafe string Key {
 			// The Register attribute on the getter lets the runtime map the Java method getKey
 			// with the signature ()String to this accessor.

@@ -50,9 +50,7 @@ namespace IO.Lorvovo.Sdk.UI.View.Generictext.Configuration.Json
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				// A null argument is passed to Java as a null reference. The C# signature accepts
-				// null, but the shown code does not say what the Java side returns or throws in
-				// that case.
+				// A null argument is passed to Java as a null reference.
 				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("toSdk.(Lio/lorvovo/sdk/ui/view/generictext/configuration/json/JsonTextFilterStrategy;)Lio/lorvovo/sdk/generictext/TextFilterStrategy;", __args);
 				return global::Java.Lang.Object.GetObject<IO.Lorvovo.Sdk.Generictext.TextFilterStrategy> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
